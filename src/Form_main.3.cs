@@ -7,17 +7,8 @@ using System.Security.Cryptography;
 using ZalviVel.All;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using ZalviVel.Hlp;
 using ZalviVel.Sho;
-using ZalviVel.Ntz;
 using ZalviVel.Mkb;
-using ZalviVel.Srt;
-using ZalviVel.MNN;
-using ZalviVel.Reg;
-using ZalviVel.Its;
-using ZalviVel.Firm;
-using ZalviVel.Int;
-using ZalviVel.Bad;
 namespace ZalviVel
 {
     public partial class Form_main : Form

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using mshtml;
 using System.Security.Permissions;
 using System.Drawing.Drawing2D;
-using ZalviVel.Local_Classes;
 
 namespace ZalviVel {
 	public partial class Form_main : Form {

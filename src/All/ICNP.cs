@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using _WebDalverexRu.Win.Properties;
 namespace ZalviVel.All
 {
     /// <summary>

@@ -250,6 +250,7 @@ namespace ZalviVel
         {
             p16_typ = -1;
             p16_tV_DMC.Nodes.Clear();
+            p16_gB_List.Text = typ == 0 ? "Список препаратов" : "Список активных веществ";
             if (typ == 0) { if (drug_tree(p16_tV_DMC)) p16_typ = 0; return; }
             List<IREP> ls;
             try { ls = All_Get_alf_AV(); }
@@ -620,8 +621,8 @@ namespace ZalviVel
 
         /// <summary>
         /// Possible cross-allergy: every prescribed drug whose molecules share a substance class
-        /// with a molecule of the anamnesis gives a row (drug [molecule], anamnesis entry
-        /// [molecule], class).
+        /// with a molecule of the anamnesis gives a row (№, drug [molecule], class with the
+        /// anamnesis entry [molecule]).
         /// </summary>
         private void tSB_p20_Click(object sender, EventArgs e)
         {
@@ -636,8 +637,8 @@ namespace ZalviVel
                             foreach (Health.Allergy_Prod a in Pers_List_Allergy)
                                 foreach (Health.MolClass mc in a.MC)
                                     if (mc.SC.Exists(c => c.ID == s.ID))
-                                        rows.Add(Sho.fun.html_to_str(d.PROD.NAME) + "\n [" + m.NAME + "]",
-                                                 Sho.fun.html_to_str(a.NAME) + "\n [" + mc.GM.NAME + "]", s.NAME);
+                                        rows.Add((rows.Count + 1).ToString(), Sho.fun.html_to_str(d.PROD.NAME) + "\n [" + m.NAME + "]",
+                                                 s.NAME + "\n (" + Sho.fun.html_to_str(a.NAME) + " [" + mc.GM.NAME + "])");
             }
             catch { MessageBox.Show("Ошибка чтения из базы данных. Таблица SUBSTANCE_CLASS."); }
             p20_dGV.Dock = DockStyle.Fill;

@@ -680,7 +680,6 @@ namespace ZalviVel
             this.statusStripOld.Size = new System.Drawing.Size(1068, 22);
             this.statusStripOld.TabIndex = 2;
             this.statusStripOld.Text = "statusStrip1";
-            this.statusStripOld.Visible = false;
             // 
             // tSSLab_FLN
             // 

@@ -40,6 +40,7 @@ namespace ZalviVel
             this.cB_foto = new System.Windows.Forms.ComboBox();
             this.label_all = new System.Windows.Forms.Label();
             this.webBrowser1 = new System.Windows.Forms.WebBrowser();
+            this.label_warn = new System.Windows.Forms.Label();
             this.toolstrip.SuspendLayout();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
@@ -321,12 +322,22 @@ namespace ZalviVel
             this.webBrowser1.Size = new System.Drawing.Size(784, 382);
             this.webBrowser1.TabIndex = 0;
             // 
+            // label_warn
+            // 
+            this.label_warn.Dock = System.Windows.Forms.DockStyle.Top;
+            this.label_warn.Location = new System.Drawing.Point(0, 25);
+            this.label_warn.Name = "label_warn";
+            this.label_warn.Size = new System.Drawing.Size(784, 40);
+            this.label_warn.TabIndex = 2;
+            this.label_warn.Visible = false;
+            // 
             // Form_help_img
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 561);
             this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.label_warn);
             this.Controls.Add(this.toolstrip);
             this.Name = "Form_help_img";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -369,5 +380,6 @@ namespace ZalviVel
         internal System.Windows.Forms.ComboBox cB_foto;
         internal System.Windows.Forms.Label label_all;
         internal System.Windows.Forms.WebBrowser webBrowser1;
+        internal System.Windows.Forms.Label label_warn;
     }
 }

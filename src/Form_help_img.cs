@@ -40,7 +40,10 @@ namespace ZalviVel
             else if (b == tSB_per || b == tSB_pey || b == tSB_peg) text = Hepato;
             else if (b == tSB_Elre || b == tSB_Elye || b == tSB_Elgr) text = Elderly;
             else text = Child;
-            MessageBox.Show(Sho.fun.html_to_str(text), b.ToolTipText);
+            // A message box would disable this window, and Mono's WebBrowser fails on that, so the
+            // text shows in a line under the icons.
+            label_warn.Text = b.ToolTipText + ". " + Sho.fun.html_to_str(System.Text.RegularExpressions.Regex.Replace(text, "<[^>]*>", ""));
+            label_warn.Visible = true;
         }
     }
 }

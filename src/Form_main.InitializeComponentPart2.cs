@@ -208,7 +208,8 @@ namespace ZalviVel
             // 
             // splitContainer5.Panel2
             // 
-            this.splitContainer5.Panel2.Controls.Add(this.webBrowser1);
+            // webBrowser1 is not placed here: no code fills it, and under Mono a WebBrowser throws
+            // when its form is disabled by a dialog once any page has been loaded.
             this.splitContainer5.Size = new System.Drawing.Size(1068, 501);
             this.splitContainer5.SplitterDistance = 420;
             this.splitContainer5.TabIndex = 0;

@@ -69,20 +69,23 @@ namespace ZalviVel.Tests
 
         /// <summary>
         /// Runs action on the UI thread; every window it opens modally is handed to read and then
-        /// closed. Returns what read gave for each window, in order.
+        /// closed, also a window opened while read runs. Returns what read gave, in the order the
+        /// windows were closed.
         /// </summary>
         public List<T> Dialogs<T>(Action action, Func<Form, T> read)
         {
             return Run(() =>
             {
                 var seen = new List<T>();
+                var handled = new HashSet<Form>();
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += delegate
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        if (!f.Modal || !f.Visible) continue;
-                        seen.Add(read(f));
+                        if (!f.Modal || !f.Visible || !handled.Add(f)) continue;
+                        T r = read(f);
+                        seen.Add(r);
                         f.Close();
                     }
                 };
@@ -91,6 +94,25 @@ namespace ZalviVel.Tests
                 finally { timer.Stop(); timer.Dispose(); }
                 return seen;
             });
+        }
+
+        /// <summary>The text of a message box, or the title of any other window.</summary>
+        public static string Message(Form f)
+        {
+            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text != null ? (string)text.GetValue(f) : f.Text;
+        }
+
+        /// <summary>The first node, at any depth, whose text starts with start.</summary>
+        public static TreeNode Node(TreeNodeCollection nodes, string start)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                if (n.Text.StartsWith(start)) return n;
+                TreeNode c = Node(n.Nodes, start);
+                if (c != null) return c;
+            }
+            return null;
         }
 
         /// <summary>Calls the form's event handler of that name, as its control would.</summary>

@@ -853,7 +853,8 @@ namespace ZalviVel
             // 
             this.tSSLabel1.Name = "tSSLabel1";
             this.tSSLabel1.Size = new System.Drawing.Size(0, 17);
-            this.tSSLabel1.Visible = false;
+            this.tSSLabel1.Text = " ";
+            this.tSSLabel1.Spring = true;
             // 
             // tSSLabel2
             // 

@@ -26,7 +26,7 @@ namespace ZalviVel.Tests
                 using (var f = new Form_main())
                 {
                     f.Show();
-                    Assert.True(f.menuStrip1.Visible && f.toolStrip1.Visible && f.statusStripOld.Visible);
+                    Assert.True(f.menuStrip1.Visible && f.toolStrip1.Visible && f.statusStripOld.Visible && f.statusStripOld.Height > 0);
                     Assert.Equal(7, f.menuStrip1.Items.Count);
                     Assert.True(f.panel_main.Visible);
                     var screens = new Dictionary<ToolStripMenuItem, Control>

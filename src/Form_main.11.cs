@@ -69,9 +69,13 @@ namespace ZalviVel
             statusStripOld.Visible = true;
         }
 
+        /// <summary>
+        /// Strips the NUL tail of a decrypted value and its HTML tags, so a grid cell shows plain
+        /// text.
+        /// </summary>
         static string del_tegi(string ss)
         {
-            return ss.Replace("\0", "");
+            return System.Text.RegularExpressions.Regex.Replace(ss.Replace("\0", ""), "<[^>]*>", "");
         }
 
         // ***************Указатели: буквы и деревья*****************************************************************

@@ -363,7 +363,7 @@ namespace ZalviVel
             {
                 List<IREP> list = null;
                 try { list = All_Get_alf_AV_byName(use_Pin, use_PLD, name); }
-                catch { MessageBox.Show("Ошибка чтения из базы данных. Таблица Mol."); }
+                catch { MessageBox.Show("Ошибка чтения из базы данных. Таблица Mol."); return; }
                 if (list != null && list.Count > 0)
                 {
                     rows = new List<Tagg>();
@@ -374,7 +374,7 @@ namespace ZalviVel
                         p16_SC_dGV.Rows.Add((t1 + 1).ToString(), list[t1].ENAME + " / " + list[t1].RNAME);
                     }
                 }
-                else if (list != null) MessageBox.Show("Не найдены Активные вещества. Измените параметры запроса.");
+                else MessageBox.Show("Не найдены Активные вещества. Измените параметры запроса.");
             }
             if (rows == null)
             {

@@ -208,16 +208,6 @@ namespace ZalviVel
 
         // ***************Меню*************************************************************************************
 
-        private void TSMI_Find_Drug_byMol_Click(object sender, EventArgs e)
-        {
-            TSMI_Alf_Pntr_AV_Click(sender, e);
-        }
-
-        private void TSMI_Find_Drug_byComp_Click(object sender, EventArgs e)
-        {
-            TSMI_Alf_Pntr_comp_Click(sender, e);
-        }
-
         private void TSMI_Find_Drug_byATC_Click(object sender, EventArgs e)
         {
             panel_show(PATC, PATC_SC1, tSSLab_PATC);

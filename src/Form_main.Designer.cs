@@ -845,14 +845,14 @@ namespace ZalviVel
             this.TSMI_Find_Drug_byMol.Name = "TSMI_Find_Drug_byMol";
             this.TSMI_Find_Drug_byMol.Size = new System.Drawing.Size(423, 22);
             this.TSMI_Find_Drug_byMol.Text = "Поиск по активному веществу";
-            this.TSMI_Find_Drug_byMol.Click += new System.EventHandler(this.TSMI_Find_Drug_byMol_Click);
+            this.TSMI_Find_Drug_byMol.Click += new System.EventHandler(this.TSMI_Alf_Pntr_AV_Click);
             // 
             // TSMI_Find_Drug_byComp
             // 
             this.TSMI_Find_Drug_byComp.Name = "TSMI_Find_Drug_byComp";
             this.TSMI_Find_Drug_byComp.Size = new System.Drawing.Size(423, 22);
             this.TSMI_Find_Drug_byComp.Text = "Поиск по производителю";
-            this.TSMI_Find_Drug_byComp.Click += new System.EventHandler(this.TSMI_Find_Drug_byComp_Click);
+            this.TSMI_Find_Drug_byComp.Click += new System.EventHandler(this.TSMI_Alf_Pntr_comp_Click);
             // 
             // TSMI_Find_Drug_byKFU
             // 

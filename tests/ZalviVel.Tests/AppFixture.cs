@@ -96,6 +96,22 @@ namespace ZalviVel.Tests
             });
         }
 
+        /// <summary>
+        /// Opens a main window, runs act on it and closes it; gives what read (by default the text
+        /// or title) saw of each dialog that act opened.
+        /// </summary>
+        public List<string> Main(Action<Form_main> act, Func<Form, string> read = null)
+        {
+            return Dialogs(() =>
+            {
+                using (var f = new Form_main())
+                {
+                    f.Show();
+                    act(f);
+                }
+            }, read ?? Message);
+        }
+
         /// <summary>The text of a message box, or the title of any other window.</summary>
         public static string Message(Form f)
         {

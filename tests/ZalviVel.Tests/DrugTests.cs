@@ -20,24 +20,12 @@ namespace ZalviVel.Tests
             this.app = app;
         }
 
-        /// <summary>Opens the main window, runs act on it, and gives what each dialog showed.</summary>
-        List<string> Use(System.Action<Form_main> act, System.Func<Form, string> read = null)
-        {
-            return app.Dialogs(() =>
-            {
-                using (var f = new Form_main())
-                {
-                    f.Show();
-                    act(f);
-                }
-            }, read ?? AppFixture.Message);
-        }
 
         [Fact]
         public void AlphabeticalIndex_OpensTheDescriptionWithPhotosAndWarnings()
         {
             Image first = null, second = null;
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Alf_u_Drug.PerformClick();
                 Assert.Equal("Алфавитный указатель препаратов (Всего: 16)", f.PAD_tV.Nodes[0].Text);
@@ -82,7 +70,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void NameSearch_FillsTheGrid_AndPromptsOrSaysNotFound()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Alf_u_Drug.PerformClick();
                 f.PAD_tB_name.Text = "ана";
@@ -110,7 +98,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void NewDrugs_IndexAndSearch_OpenTheDescription()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Alf_u_Drug_new.PerformClick();
                 Assert.True(f.PAND.Visible);
@@ -129,7 +117,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Description_OfADrugWithoutDocument_AndOfAStaticPage()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Alf_u_Drug.PerformClick();
                 f.PAD_tV.SelectedNode = AppFixture.Node(f.PAD_tV.Nodes, "Цетиринакс");

@@ -21,17 +21,6 @@ namespace ZalviVel.Tests
             this.app = app;
         }
 
-        List<string> Use(System.Action<Form_main> act)
-        {
-            return app.Dialogs(() =>
-            {
-                using (var f = new Form_main())
-                {
-                    f.Show();
-                    act(f);
-                }
-            }, AppFixture.Message);
-        }
 
         static T Get<T>(Form_main f, string field)
         {
@@ -53,7 +42,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Prescriptions_AddFromTreeAndSearch_RemoveFromAllThreeLists()
         {
-            Use(f =>
+            app.Main(f =>
             {
                 f.назначенийToolStripMenuItem.PerformClick();
                 Assert.True(f.panel17.Visible && f.tSB_In_List.Visible && f.tSB_Out_List.Visible);
@@ -90,7 +79,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Anamnesis_StartsFromTheSavedList_AddsDrugsOrSubstancesWithTheirClasses()
         {
-            Use(f =>
+            app.Main(f =>
             {
                 f.аллергологическогоАнамнезаПациентаToolStripMenuItem.PerformClick();
                 Assert.True(f.radioButton1.Checked);
@@ -133,7 +122,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Comorbidities_StartFromTheSavedList_AddFromTreeAndSearch_Remove()
         {
-            Use(f =>
+            app.Main(f =>
             {
                 f.сопутствующихЗаболеванийToolStripMenuItem.PerformClick();
                 var kept = Get<List<Health.INP>>(f, "Pers_List_Health");
@@ -160,7 +149,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Searches_PromptOnAnEmptyBox_AndSayWhenNothingMatches()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 var boxes = new List<System.Tuple<ToolStripMenuItem, TextBox, Button>>
                 {

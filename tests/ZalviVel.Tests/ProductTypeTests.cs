@@ -20,18 +20,9 @@ namespace ZalviVel.Tests
             this.app = app;
         }
 
-        /// <summary>Opens the main window, runs act on it, and gives each dialog's text (by read, else
-        /// its kind and title).</summary>
         List<string> Use(System.Action<Form_main> act, System.Func<Form, string> read = null)
         {
-            return app.Dialogs(() =>
-            {
-                using (var f = new Form_main())
-                {
-                    f.Show();
-                    act(f);
-                }
-            }, read ?? (d => d.GetType().Name + ": " + AppFixture.Message(d)));
+            return app.Main(act, read ?? (d => d.GetType().Name + ": " + AppFixture.Message(d)));
         }
 
         /// <summary>One product-type screen: its menu item, controls and handler-name prefix.</summary>

@@ -21,17 +21,6 @@ namespace ZalviVel.Tests
             this.app = app;
         }
 
-        List<string> Use(Action<Form_main> act)
-        {
-            return app.Dialogs(() =>
-            {
-                using (var f = new Form_main())
-                {
-                    f.Show();
-                    act(f);
-                }
-            }, AppFixture.Message);
-        }
 
         static void Pick(Form_main f, TreeView tv, string node, string handler)
         {
@@ -54,7 +43,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void ActiveSubstance_TreeAndSearch_ListDrugsAndOpenTheirDescription()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Find_Drug_byMol.PerformClick();
                 Assert.True(f.PAM.Visible);
@@ -75,7 +64,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void NameSearches_PromptOrSayNotFound_AndTreesKeepToCompanies104And120()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Find_Drug_byMol.PerformClick();
                 Assert.Null(AppFixture.Node(f.PAM_tV.Nodes, "Metformin"));
@@ -108,7 +97,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Makers_TreeAndSearch_ListDrugsAndOpenTheirDescription()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Find_Drug_byComp.PerformClick();
                 Assert.True(f.PAC.Visible);
@@ -128,7 +117,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void InnIndex_TreeAndSearch_OpenTheSubstanceDescription()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.указательМННToolStripMenuItem.PerformClick();
                 Assert.Equal("Указатель МНН (Всего: 12)", f.panel_MNN_tV.Nodes[0].Text);
@@ -144,7 +133,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void RussianNameIndex_TreeAndSearch_OpenTheSubstanceDescription()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.указательАктивныхВеществрусскиеНаименованияToolStripMenuItem.PerformClick();
                 Assert.Equal("Указатель активных веществ (Всего: 12)", f.panel_AVrus_tV.Nodes[0].Text);
@@ -161,7 +150,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Atc_TreeAndCodeSearch_FillBothGridsAndOpenDescriptions()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Find_Drug_byATC.PerformClick();
                 Pick(f, f.PATC_tV, "A02BC01  Омепразол", "PATC_tV_DoubleClick");
@@ -182,7 +171,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Icd_TreeAndCodeSearch_FillBothGrids()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Find_Drug_byNoz.PerformClick();
                 Pick(f, f.PNOZ_tV, "I10  ", "PNOZ_tV_DoubleClick");
@@ -202,7 +191,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Kfu_TreeAndCodeSearch_FillBothGrids()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Find_Drug_byKFU.PerformClick();
                 Pick(f, f.PKFU_tV, "01.01.02  ", "PKFU_tV_DoubleClick");
@@ -221,7 +210,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void Ftg_TreeAndNameSearch_ListDrugsAndOpenTheirDescription()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Find_Drug_byFTG.PerformClick();
                 Assert.Equal("Указатель фармакотерапевтических групп (Всего: 14)", f.PFTG_tV.Nodes[0].Text);
@@ -238,7 +227,7 @@ namespace ZalviVel.Tests
         [Fact]
         public void CodeSearches_PromptOnEmptyBox_AndKeepToTheirCodeLengths()
         {
-            var seen = Use(f =>
+            var seen = app.Main(f =>
             {
                 f.TSMI_Find_Drug_byATC.PerformClick();
                 f.PATC_tB_name.Text = "";

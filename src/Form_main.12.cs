@@ -253,7 +253,7 @@ namespace ZalviVel
             p16_gB_List.Text = typ == 0 ? "Список препаратов" : "Список активных веществ";
             if (typ == 0) { if (drug_tree(p16_tV_DMC)) p16_typ = 0; return; }
             List<IREP> ls;
-            try { ls = All_Get_alf_AV(); }
+            try { ls = All_Get_alf_AV(use_Pin, use_PLD); }
             catch { MessageBox.Show("Ошибка чтения из базы данных. Алфавитный указатель активных веществ."); return; }
             if (ls == null || ls.Count == 0) { MessageBox.Show("Не заполнен Алфавитный указатель активных веществ."); return; }
             List<string> pc = new List<string>();

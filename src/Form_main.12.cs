@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
-using System.Drawing;
 using System.Windows.Forms;
 using ZalviVel.All;
 
@@ -22,29 +20,6 @@ namespace ZalviVel
         List<Health.INP> PFLSN_rows = new List<Health.INP>();
         int p16_rows_typ, p16_typ = -1;
         bool flg_p17, flg_PFLSN;
-        const string let_lat = "ABCDEFGHIJKLMNOPQRSTUVWXYZ", let_rus = "АБВГДЕЖЗИЙКЛМНОПРСТУФХЦЧШЩЭЮЯ";
-
-        /// <summary>
-        /// Fills a tree like the PAD index: a root with the total, one "[ X ]" group per letter of
-        /// let that has entries (pc[i] is the group letter of nd[i]) and "[Другие]" for the rest.
-        /// Root and group nodes carry no tag.
-        /// </summary>
-        static void tree_fill(TreeView tv, string title, string let, List<string> pc, List<TreeNode> nd)
-        {
-            tv.Nodes.Clear();
-            tv.Nodes.Add(new TreeNode(title + " (Всего: " + nd.Count.ToString() + ")"));
-            bool[] used = new bool[nd.Count];
-            foreach (char c in let + "\0")
-            {
-                TreeNode g = null;
-                for (int i = 0; i < nd.Count; i++)
-                    if (!used[i] && (c == '\0' || pc[i] == c.ToString()))
-                    {
-                        if (g == null) tv.Nodes.Add(g = new TreeNode(c == '\0' ? "[Другие]" : "[ " + c + " ]"));
-                        g.Nodes.Add(nd[i]); used[i] = true;
-                    }
-            }
-        }
 
         /// <summary>
         /// Sets a splitter only where the container accepts it (SplitterDistance throws outside
@@ -65,15 +40,8 @@ namespace ZalviVel
             try { ls = All_Get_alf_drug_forService(); }
             catch { MessageBox.Show("Ошибка чтения из базы данных. Алфавитный указатель препаратов."); return false; }
             if (ls == null || ls.Count == 0) { MessageBox.Show("Не заполнен Алфавитный указатель препаратов"); return false; }
-            List<string> pc = new List<string>();
-            List<TreeNode> nd = new List<TreeNode>();
-            foreach (INDNZPC a in ls)
-            {
-                TreeNode n = new TreeNode(Sho.fun.html_to_str(a.NAME) + "  " + Sho.fun.html_to_str(a.ZIP) + "  " + Sho.fun.html_to_str(a.COMP));
-                n.Tag = new Tagg(true, a.NAME, a.ID, a.DAT, a.NUMB, a.ZIP);
-                pc.Add(a.PARENTCODE); nd.Add(n);
-            }
-            tree_fill(tv, "Алфавитный указатель препаратов", let_lat + let_rus, pc, nd);
+            L_str_fill(true, true);
+            alf_tree_prod(tv, "Алфавитный указатель препаратов", ls);
             return true;
         }
 
@@ -178,12 +146,7 @@ namespace ZalviVel
 
         private void p17_but_Click(object sender, EventArgs e)
         {
-            if (p17_tB_name.Text == "")
-            {
-                p17_tB_name.Text = "Где название?"; p17_tB_name.ForeColor = Color.Red;
-                timer1.Enabled = true;
-                return;
-            }
+            if (tB_empty(p17_tB_name, "Где название?")) return;
             Cursor.Current = Cursors.WaitCursor;
             List<Tagg> rows = drug_find(p17_tB_name.Text, p17_SC_dGV);
             if (rows == null)
@@ -212,9 +175,7 @@ namespace ZalviVel
 
         private void p17_SC_panel_drug_Resize(object sender, EventArgs e)
         {
-            p17_SC_dGV.Width = p17_SC_panel_drug.Width - 10;
-            if (p17_SC_panel_drug.Height > 0) p17_SC_dGV.Height = p17_SC_panel_drug.Height - 35;
-            else p17_SC_dGV.Height = 150;
+            dGV_fit(p17_SC_panel_drug, p17_SC_dGV);
         }
 
         // ***************АЛЛЕРГОЛОГИЧЕСКИЙ АНАМНЕЗ panel16*****************************************************************
@@ -256,15 +217,10 @@ namespace ZalviVel
             try { ls = All_Get_alf_AV(use_Pin, use_PLD); }
             catch { MessageBox.Show("Ошибка чтения из базы данных. Алфавитный указатель активных веществ."); return; }
             if (ls == null || ls.Count == 0) { MessageBox.Show("Не заполнен Алфавитный указатель активных веществ."); return; }
-            List<string> pc = new List<string>();
-            List<TreeNode> nd = new List<TreeNode>();
-            foreach (IREP r in ls)
-            {
-                TreeNode n = new TreeNode(r.ENAME + " / " + r.RNAME);
-                n.Tag = new Tagg(true, r.RNAME, r.ID, "", "", r.ENAME);
-                pc.Add(r.PARENTCODE); nd.Add(n);
-            }
-            tree_fill(p16_tV_DMC, "Алф. указ. активных веществ.", let_lat, pc, nd);
+            L_str_fill(true, false);
+            alf_tree(p16_tV_DMC, "Алф. указ. активных веществ.", ls, r => r.PARENTCODE,
+                r => new TreeNode(r.ENAME + " / " + r.RNAME) { Tag = new Tagg(true, r.RNAME, r.ID, "", "", r.ENAME) },
+                i => new Tagg(false, "", i, "", "", ""));
             p16_typ = 1;
         }
 
@@ -349,12 +305,7 @@ namespace ZalviVel
         private void p16_but_Click(object sender, EventArgs e)
         {
             string name = p16_tB_name.Text;
-            if (name == "")
-            {
-                p16_tB_name.Text = "Где название?"; p16_tB_name.ForeColor = Color.Red;
-                timer1.Enabled = true;
-                return;
-            }
+            if (tB_empty(p16_tB_name, "Где название?")) return;
             Cursor.Current = Cursors.WaitCursor;
             int typ = radioButton1.Checked ? 0 : 1;
             List<Tagg> rows = null;
@@ -402,9 +353,7 @@ namespace ZalviVel
 
         private void p16_SC_panel_Resize(object sender, EventArgs e)
         {
-            p16_SC_dGV.Width = p16_SC_panel.Width - 10;
-            if (p16_SC_panel.Height > 0) p16_SC_dGV.Height = p16_SC_panel.Height - 35;
-            else p16_SC_dGV.Height = 150;
+            dGV_fit(p16_SC_panel, p16_SC_dGV);
         }
 
         // ***************СОПУТСТВУЮЩИЕ ЗАБОЛЕВАНИЯ panel_SD*****************************************************************
@@ -433,10 +382,8 @@ namespace ZalviVel
                 catch { MessageBox.Show("Ошибка чтения из базы данных. Таблица HEALTH_ISSUE."); }
                 if (ls != null)
                 {
-                    List<string> pc = new List<string>();
-                    List<TreeNode> nd = new List<TreeNode>();
-                    foreach (Health.INP a in ls) { TreeNode n = new TreeNode(a.NAME); n.Tag = a; pc.Add(a.PARENTCODE); nd.Add(n); }
-                    tree_fill(PFLSN_tV, "Заболевания", let_rus + let_lat, pc, nd);
+                    L_str_fill(false, true);
+                    alf_tree(PFLSN_tV, "Заболевания", ls, a => a.PARENTCODE, a => new TreeNode(a.NAME) { Tag = a }, i => null);
                     flg_PFLSN = true;
                 }
             }
@@ -473,12 +420,7 @@ namespace ZalviVel
         private void PFLSN_but_Click(object sender, EventArgs e)
         {
             string name = PFLSN_tB_name.Text;
-            if (name == "")
-            {
-                PFLSN_tB_name.Text = "Где название?"; PFLSN_tB_name.ForeColor = Color.Red;
-                timer1.Enabled = true;
-                return;
-            }
+            if (tB_empty(PFLSN_tB_name, "Где название?")) return;
             Cursor.Current = Cursors.WaitCursor;
             List<Health.INP> list;
             try { list = Health.INP.getINPHEALTHISSUE_byName(constring, name); }
@@ -512,9 +454,7 @@ namespace ZalviVel
 
         private void PFLSN_SC_panel_Resize(object sender, EventArgs e)
         {
-            PFLSN_SC_dGV.Width = PFLSN_SC_panel.Width - 10;
-            if (PFLSN_SC_panel.Height > 0) PFLSN_SC_dGV.Height = PFLSN_SC_panel.Height - 35;
-            else PFLSN_SC_dGV.Height = 150;
+            dGV_fit(PFLSN_SC_panel, PFLSN_SC_dGV);
         }
 
         // ***************ПРОВЕРКИ panel18, panel19, panel20, panel_CH*********************************************************

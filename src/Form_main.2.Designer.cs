@@ -103,6 +103,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn67.HeaderText = "Название";
             this.dataGridViewTextBoxColumn67.Name = "dataGridViewTextBoxColumn67";
             this.dataGridViewTextBoxColumn67.ReadOnly = true;
+            this.dataGridViewTextBoxColumn67.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dataGridViewTextBoxColumn67.Width = 300;
             // 
             // dataGridViewTextBoxColumn68
@@ -115,6 +116,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn68.HeaderText = "Международное непатентованное название";
             this.dataGridViewTextBoxColumn68.Name = "dataGridViewTextBoxColumn68";
             this.dataGridViewTextBoxColumn68.ReadOnly = true;
+            this.dataGridViewTextBoxColumn68.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // PNOZ_SC_lab_AV
             // 
@@ -208,6 +210,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn70.HeaderText = "Название препарата";
             this.dataGridViewTextBoxColumn70.Name = "dataGridViewTextBoxColumn70";
             this.dataGridViewTextBoxColumn70.ReadOnly = true;
+            this.dataGridViewTextBoxColumn70.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn71
             // 
@@ -443,6 +446,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn75.HeaderText = "Название";
             this.dataGridViewTextBoxColumn75.Name = "dataGridViewTextBoxColumn75";
             this.dataGridViewTextBoxColumn75.ReadOnly = true;
+            this.dataGridViewTextBoxColumn75.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.dataGridViewTextBoxColumn75.Width = 300;
             // 
             // dataGridViewTextBoxColumn76
@@ -455,6 +459,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn76.HeaderText = "Международное непатентованное название";
             this.dataGridViewTextBoxColumn76.Name = "dataGridViewTextBoxColumn76";
             this.dataGridViewTextBoxColumn76.ReadOnly = true;
+            this.dataGridViewTextBoxColumn76.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // PKFU_SC_lab_AV
             // 
@@ -548,6 +553,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn78.HeaderText = "Название препарата";
             this.dataGridViewTextBoxColumn78.Name = "dataGridViewTextBoxColumn78";
             this.dataGridViewTextBoxColumn78.ReadOnly = true;
+            this.dataGridViewTextBoxColumn78.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn79
             // 
@@ -764,6 +770,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn83.HeaderText = "Название препарата";
             this.dataGridViewTextBoxColumn83.Name = "dataGridViewTextBoxColumn83";
             this.dataGridViewTextBoxColumn83.ReadOnly = true;
+            this.dataGridViewTextBoxColumn83.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn84
             // 
@@ -968,6 +975,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn17.HeaderText = "Русское наименование";
             this.dataGridViewTextBoxColumn17.Name = "dataGridViewTextBoxColumn17";
             this.dataGridViewTextBoxColumn17.ReadOnly = true;
+            this.dataGridViewTextBoxColumn17.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn18
             // 
@@ -980,6 +988,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn18.HeaderText = "Международное непатентованное наименование";
             this.dataGridViewTextBoxColumn18.Name = "dataGridViewTextBoxColumn18";
             this.dataGridViewTextBoxColumn18.ReadOnly = true;
+            this.dataGridViewTextBoxColumn18.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // panel_MNN_lab_count_AV
             // 

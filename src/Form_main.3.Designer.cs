@@ -123,6 +123,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn87.HeaderText = "Русское наименование";
             this.dataGridViewTextBoxColumn87.Name = "dataGridViewTextBoxColumn87";
             this.dataGridViewTextBoxColumn87.ReadOnly = true;
+            this.dataGridViewTextBoxColumn87.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn88
             // 
@@ -135,6 +136,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn88.HeaderText = "Международное непатентованное наименование";
             this.dataGridViewTextBoxColumn88.Name = "dataGridViewTextBoxColumn88";
             this.dataGridViewTextBoxColumn88.ReadOnly = true;
+            this.dataGridViewTextBoxColumn88.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // panel_AVrus_lab_count_AV
             // 
@@ -308,6 +310,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn90.HeaderText = "Название препарата";
             this.dataGridViewTextBoxColumn90.Name = "dataGridViewTextBoxColumn90";
             this.dataGridViewTextBoxColumn90.ReadOnly = true;
+            this.dataGridViewTextBoxColumn90.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn91
             // 
@@ -509,6 +512,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn95.HeaderText = "Название препарата";
             this.dataGridViewTextBoxColumn95.Name = "dataGridViewTextBoxColumn95";
             this.dataGridViewTextBoxColumn95.ReadOnly = true;
+            this.dataGridViewTextBoxColumn95.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn96
             // 
@@ -710,6 +714,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn100.HeaderText = "Название препарата";
             this.dataGridViewTextBoxColumn100.Name = "dataGridViewTextBoxColumn100";
             this.dataGridViewTextBoxColumn100.ReadOnly = true;
+            this.dataGridViewTextBoxColumn100.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn101
             // 
@@ -911,6 +916,7 @@ namespace ZalviVel
             this.dataGridViewTextBoxColumn105.HeaderText = "Название препарата";
             this.dataGridViewTextBoxColumn105.Name = "dataGridViewTextBoxColumn105";
             this.dataGridViewTextBoxColumn105.ReadOnly = true;
+            this.dataGridViewTextBoxColumn105.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // dataGridViewTextBoxColumn106
             // 

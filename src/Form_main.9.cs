@@ -186,6 +186,7 @@ namespace ZalviVel
     this.dataGridViewTextBoxColumn7.HeaderText = "Название";
     this.dataGridViewTextBoxColumn7.Name = "dataGridViewTextBoxColumn7";
     this.dataGridViewTextBoxColumn7.ReadOnly = true;
+    this.dataGridViewTextBoxColumn7.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
     // 
     // p16_SC_lab_count
     // 
@@ -425,6 +426,7 @@ namespace ZalviVel
     this.dataGridViewTextBoxColumn2.HeaderText = "Название препарата";
     this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
     this.dataGridViewTextBoxColumn2.ReadOnly = true;
+    this.dataGridViewTextBoxColumn2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
     // 
     // dataGridViewTextBoxColumn3
     // 

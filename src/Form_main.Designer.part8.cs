@@ -75,6 +75,7 @@ panel_Bad_DGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle50;
                 this.dataGridViewTextBoxColumn110.HeaderText = "Продукция";
                 this.dataGridViewTextBoxColumn110.Name = "dataGridViewTextBoxColumn110";
                 this.dataGridViewTextBoxColumn110.ReadOnly = true;
+                this.dataGridViewTextBoxColumn110.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
                 // 
                 // dataGridViewTextBoxColumn112
                 // 
@@ -211,6 +212,7 @@ panel_Bad_DGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle50;
                 this.dataGridViewTextBoxColumn114.HeaderText = "Продукция";
                 this.dataGridViewTextBoxColumn114.Name = "dataGridViewTextBoxColumn114";
                 this.dataGridViewTextBoxColumn114.ReadOnly = true;
+                this.dataGridViewTextBoxColumn114.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
                 // 
                 // dataGridViewTextBoxColumn115
                 // 

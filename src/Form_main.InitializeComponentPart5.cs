@@ -61,6 +61,7 @@ namespace ZalviVel {
   dataGridViewTextBoxColumn39.HeaderText = "Название препарата";
   dataGridViewTextBoxColumn39.Name = "dataGridViewTextBoxColumn39";
   dataGridViewTextBoxColumn39.ReadOnly = true;
+  dataGridViewTextBoxColumn39.SortMode = DataGridViewColumnSortMode.NotSortable;
   // 
   // dataGridViewTextBoxColumn40
   // 
@@ -294,6 +295,7 @@ namespace ZalviVel {
   dataGridViewTextBoxColumn47.HeaderText = "Название";
   dataGridViewTextBoxColumn47.Name = "dataGridViewTextBoxColumn47";
   dataGridViewTextBoxColumn47.ReadOnly = true;
+  dataGridViewTextBoxColumn47.SortMode = DataGridViewColumnSortMode.NotSortable;
   // 
   // PAC_lab_count_comp
   // 
@@ -383,6 +385,7 @@ namespace ZalviVel {
   dataGridViewTextBoxColumn50.HeaderText = "Название препарата";
   dataGridViewTextBoxColumn50.Name = "dataGridViewTextBoxColumn50";
   dataGridViewTextBoxColumn50.ReadOnly = true;
+  dataGridViewTextBoxColumn50.SortMode = DataGridViewColumnSortMode.NotSortable;
   // 
   // dataGridViewTextBoxColumn51
   // 
@@ -593,6 +596,7 @@ namespace ZalviVel {
   dataGridViewTextBoxColumn54.HeaderText = "Название препарата";
   dataGridViewTextBoxColumn54.Name = "dataGridViewTextBoxColumn54";
   dataGridViewTextBoxColumn54.ReadOnly = true;
+  dataGridViewTextBoxColumn54.SortMode = DataGridViewColumnSortMode.NotSortable;
   // 
   // dataGridViewTextBoxColumn55
   // 
@@ -825,6 +829,7 @@ namespace ZalviVel {
   dataGridViewTextBoxColumn64.HeaderText = "Название";
   dataGridViewTextBoxColumn64.Name = "dataGridViewTextBoxColumn64";
   dataGridViewTextBoxColumn64.ReadOnly = true;
+  dataGridViewTextBoxColumn64.SortMode = DataGridViewColumnSortMode.NotSortable;
   dataGridViewTextBoxColumn64.Width = 300;
   // 
   // dataGridViewTextBoxColumn65
@@ -837,6 +842,7 @@ namespace ZalviVel {
   dataGridViewTextBoxColumn65.HeaderText = "Международное непатентованное название";
   dataGridViewTextBoxColumn65.Name = "dataGridViewTextBoxColumn65";
   dataGridViewTextBoxColumn65.ReadOnly = true;
+  dataGridViewTextBoxColumn65.SortMode = DataGridViewColumnSortMode.NotSortable;
   // 
   // PATC_SC_lab_AV
   // 
@@ -925,6 +931,7 @@ namespace ZalviVel {
   dataGridViewTextBoxColumn59.HeaderText = "Название препарата";
   dataGridViewTextBoxColumn59.Name = "dataGridViewTextBoxColumn59";
   dataGridViewTextBoxColumn59.ReadOnly = true;
+  dataGridViewTextBoxColumn59.SortMode = DataGridViewColumnSortMode.NotSortable;
   // 
   // dataGridViewTextBoxColumn60
   // 

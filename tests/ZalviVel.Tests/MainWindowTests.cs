@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,6 +58,22 @@ namespace ZalviVel.Tests
                             Assert.True(other == s.Value || !other.Visible, s.Key.Text + ": " + other.Name);
                         Assert.False(f.panel_main.Visible);
                     }
+                }
+            });
+        }
+
+        [Fact]
+        public void NoGridCanBeSorted_SoADoubleClickedRowOpensItsOwnRecord()
+        {
+            app.Run(() =>
+            {
+                using (var f = new Form_main())
+                {
+                    var sortable = typeof(Form_main).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                        .Where(x => typeof(DataGridView).IsAssignableFrom(x.FieldType))
+                        .SelectMany(x => ((DataGridView)x.GetValue(f)).Columns.Cast<DataGridViewColumn>()
+                            .Where(c => c.SortMode != DataGridViewColumnSortMode.NotSortable).Select(c => x.Name + ": " + c.HeaderText));
+                    Assert.Empty(sortable);
                 }
             });
         }

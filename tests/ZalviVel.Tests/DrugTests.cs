@@ -64,7 +64,7 @@ namespace ZalviVel.Tests
             });
             Assert.Equal(new[] { "Описание лекарственного препарата 'Анальгетин'" }, seen);
             Assert.NotSame(first, second);
-            Assert.Equal(new Size(8, 8), second.Size);
+            Assert.Equal(new Size(160, 120), second.Size);
         }
 
         [Fact]

@@ -343,6 +343,16 @@ namespace ZalviVel
             d.Height = pan.Height - 35;
         }
 
+        /// <summary>
+        /// Makes each row of a grid with multi-line cells high enough for all their lines. Mono
+        /// neither sizes rows added after AutoSizeRowsMode AllCells is set nor counts the 4 pixels
+        /// that its cells keep around the text, so a row of the preferred height loses its last line.
+        /// </summary>
+        static void dGV_rows_fit(DataGridView d)
+        {
+            foreach (DataGridViewRow r in d.Rows) r.Height = r.GetPreferredHeight(r.Index, DataGridViewAutoSizeRowMode.AllCells, true) + 4;
+        }
+
         // ***************ФТГ PFTG*********************************************************************************
 
         private void PFTG_panel_find_Resize(object sender, EventArgs e)

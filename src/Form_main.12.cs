@@ -20,6 +20,9 @@ namespace ZalviVel
         List<Health.INP> PFLSN_rows = new List<Health.INP>();
         int p16_rows_typ, p16_typ = -1;
         bool flg_p17, flg_PFLSN;
+        // Whether the saved list has been read in this run: the anamnesis by kind, the comorbidities.
+        bool[] p16_saved_read = new bool[2];
+        bool PFLSN_saved_read;
 
         /// <summary>
         /// Sets a splitter only where the container accepts it (SplitterDistance throws outside
@@ -190,9 +193,11 @@ namespace ZalviVel
             tSB_In_ListAllergy.Visible = true; tSB_Out_ListAllergy.Visible = true;
             int typ = radioButton1.Checked ? 0 : 1;
             Cursor.Current = Cursors.WaitCursor;
-            // An empty anamnesis starts from the list saved for this login and kind.
-            if (Pers_List_Allergy.Count == 0)
+            // The list saved for this login and kind is read once, when the screen first opens
+            // with that kind; later openings keep what the user has made of the list.
+            if (!p16_saved_read[typ])
             {
+                p16_saved_read[typ] = true;
                 try
                 {
                     foreach (Health.IdNa a in Health.IdNa.getIdNa(constring, Environment.UserName, typ)) p16_add(typ, a.ID, a.NAME);
@@ -366,9 +371,11 @@ namespace ZalviVel
             statusStripOld.Items[tSSLab_FLSN.Name].Visible = true;
             statusStripOld.Visible = true;
             Cursor.Current = Cursors.WaitCursor;
-            // An empty list starts from the one saved for this login.
-            if (Pers_List_Health.Count == 0)
+            // The list saved for this login is read once, when the screen first opens; later
+            // openings keep what the user has made of the list.
+            if (!PFLSN_saved_read)
             {
+                PFLSN_saved_read = true;
                 try
                 {
                     foreach (Health.IdNa a in Health.IdNa.getIdNaHealth(constring, Environment.UserName)) PFLSN_add(new Health.INP(a.ID, a.NAME, ""));
@@ -583,6 +590,7 @@ namespace ZalviVel
             catch { MessageBox.Show("Ошибка чтения из базы данных. Таблица SUBSTANCE_CLASS."); }
             p20_dGV.Dock = DockStyle.Fill;
             p20_panel_al.Visible = rows.Count > 0; p20_dGV.Visible = rows.Count > 0;
+            dGV_rows_fit(p20_dGV);
             p20_label_NO.Visible = rows.Count == 0;
             Cursor.Current = Cursors.Default;
         }

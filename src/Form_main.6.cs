@@ -167,6 +167,7 @@ namespace ZalviVel
                     }
                 }
 
+                dGV_rows_fit(CH_dGV);
                 // The panel and grid are shown only if at least one interaction note was found.
                 // Otherwise the same message as for empty input lists appears.
                 if (dgvrc.Count > 0) { CH_panel2.Visible = true; CH_dGV.Visible = true; }
@@ -360,6 +361,7 @@ namespace ZalviVel
                 // A new substance list hides any drug list that belonged to a previously chosen
                 // substance.
                 PAM_SC2.Panel2Collapsed = true;
+                PAM_SC2.Panel1Collapsed = false;
                 PAM_lab_count_AV.Text = "Найдено Активных веществ: " + list.Count.ToString();
                 // The arrays molid, mol_rusname and mol_engname follow the grid row order. The
                 // double-click handler uses the row index to pick molid.
@@ -695,6 +697,7 @@ namespace ZalviVel
                 // declared.
                 PAС_SC_Panel_Comp.Visible = true;
                 PAC_SC2.Panel2Collapsed = true;
+                PAC_SC2.Panel1Collapsed = false;
                 PAC_lab_count_comp.Text = "Найдено производителей: " + list.Count.ToString();
                 // compid follows the row order of the manufacturer grid, and the double-click
                 // handler indexes into it by row.

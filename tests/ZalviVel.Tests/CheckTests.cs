@@ -52,6 +52,13 @@ namespace ZalviVel.Tests
                 ((string)r.Cells[c].Value).Split(new[] { "  " }, System.StringSplitOptions.None)[0]))).ToArray();
         }
 
+        /// <summary>Every row has room for all the lines of its cells, which Mono draws 4 pixels inside the row.</summary>
+        static void Fits(DataGridView g)
+        {
+            foreach (DataGridViewRow r in g.Rows)
+                Assert.True(r.Height - 4 >= r.GetPreferredHeight(r.Index, DataGridViewAutoSizeRowMode.AllCells, true), g.Name + " row " + r.Index);
+        }
+
         [Fact]
         public void Interaction_ListsInteractingPairs_OrSaysThereIsNoData()
         {
@@ -68,6 +75,7 @@ namespace ZalviVel.Tests
                     Assert.Equal("Кардиаск\n [Acetylsalicylic acid]\n {Салицилаты}", r.Cells[1].Value);
                     Assert.Equal("Повышается риск кровотечений; требуется контроль МНО.", r.Cells[2].Value);
                     Assert.Equal("Справочник взаимодействий, 2010, с. 12.", r.Cells[3].Value);
+                    Fits(f.p18_dGV_int);
                 }
                 else Assert.False(f.p18_panel_int.Visible || f.p18_lab_No.Visible);
             }, new[] { "Варфарекс", "Кардиаск" }, new[] { "Анальгетин", "Гастромакс", "Цетиринакс" }, new[] { "Диаметин", "Амоклин" });
@@ -112,6 +120,7 @@ namespace ZalviVel.Tests
                 f.tSB_p20.PerformClick();
                 Assert.Equal(i == 0, f.p20_dGV.Visible);
                 Assert.Equal(i == 1, f.p20_label_NO.Visible);
+                if (i == 0) Fits(f.p20_dGV);
                 if (i == 0)
                     Assert.Equal(new[]
                     {
@@ -141,6 +150,7 @@ namespace ZalviVel.Tests
                 Assert.Contains("НПВС могут провоцировать бронхоспазм.", (string)f.CH_dGV.Rows[0].Cells[2].Value);
                 Assert.Contains("Клинические рекомендации по астме, 2012.", (string)f.CH_dGV.Rows[0].Cells[3].Value);
                 Assert.Contains("НПВС повышают риск обострения язвенной болезни.", (string)f.CH_dGV.Rows[1].Cells[2].Value);
+                Fits(f.CH_dGV);
             }, new[] { "Ибуфен" }, new[] { "Диаметин" }, new[] { "Ибуфен" });
             Assert.Equal(Enumerable.Repeat("Нет данных о нежелательных побочных эффектах применения препаратов из листа назначения.", 2), seen);
         }

@@ -116,6 +116,12 @@ namespace ZalviVel.Tests
                 AppFixture.Raise(f, "p16_lB_DoubleClick");
                 Assert.Equal(new[] { "Амоклин", "Ацетилсалициловая кислота" }, Items(f.p16_lB));
                 Assert.Equal(new[] { "Амоклин", "Ацетилсалициловая кислота" }, kept.Select(a => a.NAME));
+
+                f.radioButton1.Checked = true;
+                while (f.p16_lB.Items.Count > 0) { f.p16_lB.SelectedIndex = 0; f.tSB_Out_ListAllergy.PerformClick(); }
+                f.назначенийToolStripMenuItem.PerformClick();
+                f.аллергологическогоАнамнезаПациентаToolStripMenuItem.PerformClick();   // the emptied list stays empty
+                Assert.Empty(kept);
             });
         }
 
@@ -143,6 +149,11 @@ namespace ZalviVel.Tests
                 AppFixture.Raise(f, "PFLSN_lB_DoubleClick");
                 Assert.Equal(new[] { "Язвенная болезнь желудка", "Сахарный диабет", "Почечная недостаточность" }, Items(f.PFLSN_lB));
                 Assert.Equal(new[] { 2, 5, 4 }, kept.Select(h => h.ID));
+
+                while (f.PFLSN_lB.Items.Count > 0) { f.PFLSN_lB.SelectedIndex = 0; AppFixture.Raise(f, "PFLSN_lB_DoubleClick"); }
+                f.назначенийToolStripMenuItem.PerformClick();
+                f.сопутствующихЗаболеванийToolStripMenuItem.PerformClick();   // the emptied list stays empty
+                Assert.Empty(kept);
             });
         }
 

@@ -54,6 +54,7 @@ namespace ZalviVel.Tests
                 f.PAM_tB_name.Text = "Ибупро";
                 f.PAM_but_find.PerformClick();
                 Assert.Equal("Найдено Активных веществ: 1", f.PAM_lab_count_AV.Text);
+                Assert.True(f.PAM_dGV_AV.Visible);   // also after the tree's drug list
                 Pick(f, f.PAM_dGV_AV, 0, "PAM_dGV_AV_DoubleClick");
                 Assert.Equal(new[] { "Nurofix", "Брустан", "Ибуфен" }, Col(f.PAM_dGV_drug, 1).OrderBy(s => s, StringComparer.Ordinal));
                 Pick(f, f.PAM_dGV_drug, Array.IndexOf(Col(f.PAM_dGV_drug, 1), "Ибуфен"), "PAM_dGV_drug_DoubleClick");
@@ -107,6 +108,7 @@ namespace ZalviVel.Tests
                 f.PAC_tB_name.Text = "Гамма";
                 f.PAC_but_find.PerformClick();
                 Assert.Equal("Найдено производителей: 1", f.PAC_lab_count_comp.Text);
+                Assert.True(f.PAC_dGV_Comp.Visible);   // also after the tree's drug list
                 Pick(f, f.PAC_dGV_Comp, 0, "PAC_dGV_Comp_DoubleClick");
                 Assert.Contains("Диаметин", Col(f.PAC_dGV_drug, 1));
                 Pick(f, f.PAC_dGV_drug, Array.IndexOf(Col(f.PAC_dGV_drug, 1), "Диаметин"), "PAC_dGV_drug_DoubleClick_1");

@@ -345,12 +345,21 @@ namespace ZalviVel
 
         /// <summary>
         /// Makes each row of a grid with multi-line cells high enough for all their lines. Mono
-        /// neither sizes rows added after AutoSizeRowsMode AllCells is set nor counts the 4 pixels
-        /// that its cells keep around the text, so a row of the preferred height loses its last line.
+        /// doesn't size rows added after AutoSizeRowsMode AllCells is set, and its preferred height
+        /// counts neither the lines that wrapping adds nor the 4 pixels its cells keep around the
+        /// text. So each cell is measured as Mono draws it: wrapped to about 5 pixels less than its
+        /// column's width (6 here, to be safe), 4 pixels inside the row.
         /// </summary>
         static void dGV_rows_fit(DataGridView d)
         {
-            foreach (DataGridViewRow r in d.Rows) r.Height = r.GetPreferredHeight(r.Index, DataGridViewAutoSizeRowMode.AllCells, true) + 4;
+            foreach (DataGridViewRow r in d.Rows)
+            {
+                int h = 0;
+                foreach (DataGridViewCell c in r.Cells)
+                    h = Math.Max(h, TextRenderer.MeasureText(Convert.ToString(c.FormattedValue), c.InheritedStyle.Font,
+                        new System.Drawing.Size(c.OwningColumn.Width - 6, 0), TextFormatFlags.WordBreak | TextFormatFlags.NoPadding).Height);
+                r.Height = h + 8;
+            }
         }
 
         // ***************ФТГ PFTG*********************************************************************************

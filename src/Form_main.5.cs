@@ -704,10 +704,10 @@ order by Company.LocalName";
             // interaction grid and its panel are visible.
             if (Rows.Count > 0)
             {
-                dGV_rows_fit(p18_dGV_int);
                 p18_panel_int.Visible = true;
                 p18_lab_No.Visible = false;
                 p18_dGV_int.Visible = true;
+                dGV_rows_fit(p18_dGV_int);
                 p18_dGV_pre.Visible = false;
             }
             else

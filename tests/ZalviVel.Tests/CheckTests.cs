@@ -52,11 +52,17 @@ namespace ZalviVel.Tests
                 ((string)r.Cells[c].Value).Split(new[] { "  " }, System.StringSplitOptions.None)[0]))).ToArray();
         }
 
-        /// <summary>Every row has room for all the lines of its cells, which Mono draws 4 pixels inside the row.</summary>
+        /// <summary>
+        /// Every row has room for all the lines of its cells as Mono draws them: wrapped to 5 pixels
+        /// less than the column's width, 4 pixels inside the row.
+        /// </summary>
         static void Fits(DataGridView g)
         {
-            foreach (DataGridViewRow r in g.Rows)
-                Assert.True(r.Height - 4 >= r.GetPreferredHeight(r.Index, DataGridViewAutoSizeRowMode.AllCells, true), g.Name + " row " + r.Index);
+            using (var gr = g.CreateGraphics())
+                foreach (DataGridViewRow r in g.Rows)
+                    foreach (DataGridViewCell c in r.Cells)
+                        Assert.True(r.Height - 4 >= gr.MeasureString("" + c.Value, c.InheritedStyle.Font, c.OwningColumn.Width - 5).Height,
+                            g.Name + " row " + r.Index + " cell " + c.ColumnIndex);
         }
 
         [Fact]

@@ -31,6 +31,7 @@ namespace ZalviVel
         public Form_main()
         {
             InitializeComponent();
+            rows_fit_hook(this);
             constring = System.Configuration.ConfigurationManager.ConnectionStrings["ZalviVel"].ConnectionString;
             te1 = Te.Get_te().Te1;
             te2 = Te.Get_te().Te2;
@@ -344,22 +345,52 @@ namespace ZalviVel
         }
 
         /// <summary>
-        /// Makes each row of a grid with multi-line cells high enough for all their lines. Mono
-        /// doesn't size rows added after AutoSizeRowsMode AllCells is set, and its preferred height
+        /// Sizes the rows of every grid under p that sets AutoSizeRowsMode AllCells, as .NET does:
+        /// a row grows to each cell as its value is set (Mono sets them after RowsAdded), and all
+        /// rows are refitted when a column's width changes (as a hidden grid is shown, or the window
+        /// resized). Mono applies AllCells to no row added after it is set, and its preferred height
         /// counts neither the lines that wrapping adds nor the 4 pixels its cells keep around the
-        /// text. So each cell is measured as Mono draws it: wrapped to about 5 pixels less than its
-        /// column's width (6 here, to be safe), 4 pixels inside the row.
+        /// text, so two rows of long names cut to one line can read the same.
         /// </summary>
-        static void dGV_rows_fit(DataGridView d)
+        static void rows_fit_hook(Control p)
         {
-            foreach (DataGridViewRow r in d.Rows)
+            foreach (Control c in p.Controls)
             {
-                int h = 0;
-                foreach (DataGridViewCell c in r.Cells)
-                    h = Math.Max(h, TextRenderer.MeasureText(Convert.ToString(c.FormattedValue), c.InheritedStyle.Font,
-                        new System.Drawing.Size(c.OwningColumn.Width - 6, 0), TextFormatFlags.WordBreak | TextFormatFlags.NoPadding).Height);
-                r.Height = h + 8;
+                DataGridView d = c as DataGridView;
+                if (d != null && d.AutoSizeRowsMode == DataGridViewAutoSizeRowsMode.AllCells)
+                {
+                    d.CellValueChanged += (s, e) =>
+                    {
+                        // Not the extra cells of rows given more values than columns.
+                        if (e.RowIndex < 0 || e.ColumnIndex >= d.Columns.Count) return;
+                        DataGridViewRow r = d.Rows[e.RowIndex];
+                        r.Height = Math.Max(r.Height, cell_height(r.Cells[e.ColumnIndex]));
+                    };
+                    d.ColumnWidthChanged += (s, e) =>
+                    {
+                        foreach (DataGridViewRow r in d.Rows)
+                        {
+                            int h = 0;
+                            foreach (DataGridViewColumn k in d.Columns) h = Math.Max(h, cell_height(r.Cells[k.Index]));
+                            r.Height = h;
+                        }
+                    };
+                }
+                rows_fit_hook(c);
             }
+        }
+
+        /// <summary>
+        /// The height of a row that shows all the lines of the cell, measured as Mono draws it:
+        /// wrapped to about 5 pixels less than its column's width (6 here, to be safe), 4 pixels
+        /// inside the row; 0 for a hidden column.
+        /// </summary>
+        static int cell_height(DataGridViewCell c)
+        {
+            if (!c.OwningColumn.Visible) return 0;
+            return TextRenderer.MeasureText(Convert.ToString(c.FormattedValue), c.InheritedStyle.Font,
+                new System.Drawing.Size(c.OwningColumn.Width - 6, 0), TextFormatFlags.NoPadding |
+                (c.InheritedStyle.WrapMode == DataGridViewTriState.True ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine)).Height + 8;
         }
 
         // ***************ФТГ PFTG*********************************************************************************

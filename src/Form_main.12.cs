@@ -590,7 +590,6 @@ namespace ZalviVel
             catch { MessageBox.Show("Ошибка чтения из базы данных. Таблица SUBSTANCE_CLASS."); }
             p20_dGV.Dock = DockStyle.Fill;
             p20_panel_al.Visible = rows.Count > 0; p20_dGV.Visible = rows.Count > 0;
-            dGV_rows_fit(p20_dGV);
             p20_label_NO.Visible = rows.Count == 0;
             Cursor.Current = Cursors.Default;
         }

@@ -707,7 +707,6 @@ order by Company.LocalName";
                 p18_panel_int.Visible = true;
                 p18_lab_No.Visible = false;
                 p18_dGV_int.Visible = true;
-                dGV_rows_fit(p18_dGV_int);
                 p18_dGV_pre.Visible = false;
             }
             else

@@ -171,7 +171,6 @@ namespace ZalviVel
                 // Otherwise the same message as for empty input lists appears.
                 if (dgvrc.Count > 0) { CH_panel2.Visible = true; CH_dGV.Visible = true; }
                 else { CH_panel2.Visible = false; CH_dGV.Visible = false; MessageBox.Show("Нет данных о нежелательных побочных эффектах применения препаратов из листа назначения."); }
-                dGV_rows_fit(CH_dGV);
                 Cursor.Current = Cursors.Default;
             }
             else { CH_panel2.Visible = false; CH_dGV.Visible = false; MessageBox.Show("Нет данных о нежелательных побочных эффектах применения препаратов из листа назначения."); }

@@ -112,6 +112,19 @@ namespace ZalviVel.Tests
             }, read ?? Message);
         }
 
+        /// <summary>
+        /// Every row has room for all the lines of its cells as Mono draws them: wrapped to 5 pixels
+        /// less than the column's width, 4 pixels inside the row.
+        /// </summary>
+        public static void Fits(DataGridView g)
+        {
+            using (var gr = g.CreateGraphics())
+                foreach (DataGridViewRow r in g.Rows)
+                    foreach (DataGridViewCell c in r.Cells)
+                        Assert.True(r.Height - 4 >= gr.MeasureString("" + c.Value, c.InheritedStyle.Font, c.OwningColumn.Width - 5).Height,
+                            g.Name + " row " + r.Index + " cell " + c.ColumnIndex);
+        }
+
         /// <summary>The text of a message box, or the title of any other window.</summary>
         public static string Message(Form f)
         {

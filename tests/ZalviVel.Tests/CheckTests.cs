@@ -52,19 +52,6 @@ namespace ZalviVel.Tests
                 ((string)r.Cells[c].Value).Split(new[] { "  " }, System.StringSplitOptions.None)[0]))).ToArray();
         }
 
-        /// <summary>
-        /// Every row has room for all the lines of its cells as Mono draws them: wrapped to 5 pixels
-        /// less than the column's width, 4 pixels inside the row.
-        /// </summary>
-        static void Fits(DataGridView g)
-        {
-            using (var gr = g.CreateGraphics())
-                foreach (DataGridViewRow r in g.Rows)
-                    foreach (DataGridViewCell c in r.Cells)
-                        Assert.True(r.Height - 4 >= gr.MeasureString("" + c.Value, c.InheritedStyle.Font, c.OwningColumn.Width - 5).Height,
-                            g.Name + " row " + r.Index + " cell " + c.ColumnIndex);
-        }
-
         [Fact]
         public void Interaction_ListsInteractingPairs_OrSaysThereIsNoData()
         {
@@ -81,7 +68,7 @@ namespace ZalviVel.Tests
                     Assert.Equal("Кардиаск\n [Acetylsalicylic acid]\n {Салицилаты}", r.Cells[1].Value);
                     Assert.Equal("Повышается риск кровотечений; требуется контроль МНО.", r.Cells[2].Value);
                     Assert.Equal("Справочник взаимодействий, 2010, с. 12.", r.Cells[3].Value);
-                    Fits(f.p18_dGV_int);
+                    AppFixture.Fits(f.p18_dGV_int);
                 }
                 else Assert.False(f.p18_panel_int.Visible || f.p18_lab_No.Visible);
             }, new[] { "Варфарекс", "Кардиаск" }, new[] { "Анальгетин", "Гастромакс", "Цетиринакс" }, new[] { "Диаметин", "Амоклин" });
@@ -126,7 +113,7 @@ namespace ZalviVel.Tests
                 f.tSB_p20.PerformClick();
                 Assert.Equal(i == 0, f.p20_dGV.Visible);
                 Assert.Equal(i == 1, f.p20_label_NO.Visible);
-                if (i == 0) Fits(f.p20_dGV);
+                if (i == 0) AppFixture.Fits(f.p20_dGV);
                 if (i == 0)
                     Assert.Equal(new[]
                     {
@@ -156,7 +143,7 @@ namespace ZalviVel.Tests
                 Assert.Contains("НПВС могут провоцировать бронхоспазм.", (string)f.CH_dGV.Rows[0].Cells[2].Value);
                 Assert.Contains("Клинические рекомендации по астме, 2012.", (string)f.CH_dGV.Rows[0].Cells[3].Value);
                 Assert.Contains("НПВС повышают риск обострения язвенной болезни.", (string)f.CH_dGV.Rows[1].Cells[2].Value);
-                Fits(f.CH_dGV);
+                AppFixture.Fits(f.CH_dGV);
             }, new[] { "Ибуфен" }, new[] { "Диаметин" }, new[] { "Ибуфен" });
             Assert.Equal(Enumerable.Repeat("Нет данных о нежелательных побочных эффектах применения препаратов из листа назначения.", 2), seen);
         }

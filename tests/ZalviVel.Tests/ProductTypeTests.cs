@@ -65,6 +65,7 @@ namespace ZalviVel.Tests
                 s.But.PerformClick();
                 Assert.Equal("Найдено препаратов: 1", s.Lab.Text);
                 Assert.Equal(found, s.Dgv.Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
+                AppFixture.Fits(s.Dgv);
                 s.Dgv.Rows[0].Selected = true;
                 AppFixture.Raise(f, s.P + "_DGV_DoubleClick");
             });

@@ -839,7 +839,7 @@ namespace ZalviVel
         {
             int COb = 0;
             String s_id, s_name, s_ch;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "select count(*) from Product where ProductTypeCode=@type and (RusName like @name + '%' or EngName like @name + '%')";
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
             cmd.Parameters.AddWithValue("@type", type ?? "");

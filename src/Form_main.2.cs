@@ -34,7 +34,7 @@ namespace ZalviVel
                 else
                     s = "select count(*) from dbo.ClinicoPhPointers where p10=1";
             }
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand myCommand = new SqlCommand(s, cn);
             cn.Open();
             SqlDataReader myReader = myCommand.ExecuteReader();
@@ -93,7 +93,7 @@ namespace ZalviVel
             String s;
 
             s = "select count(*) from dbo.ClinicoPhPointers";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand myCommand = new SqlCommand(s, cn);
             cn.Open();
             SqlDataReader myReader = myCommand.ExecuteReader();
@@ -136,7 +136,7 @@ namespace ZalviVel
             String s;
 
             s = "select count(*) from Nozology";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             if (pin == 1)//ИЛ
                 s = "select count(*) from Nozology";
             else
@@ -191,7 +191,7 @@ namespace ZalviVel
             String s;
 
             s = "select count(*) from Nozology";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
            
             SqlCommand myCommand = new SqlCommand(s, cn);
             cn.Open();
@@ -233,7 +233,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
             if (pld == 1)//По РЛС
                 s = "select count(*) from Product where p10=1 and ProductID IN (select ProductID from Product_ATC where ATCCode=@code)";
@@ -289,7 +289,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
             if (pld == 1)//По РЛС
                 s = "select count(*) from Product where p10=1 and ProductID IN (select ProductID from Product_ATC where ATCCode like @code + '%')";
@@ -342,7 +342,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
             
                 s = "select count(*) from Product where ProductID IN (select ProductID from Product_ATC where ATCCode like @code + '%')";
@@ -391,7 +391,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
             if (pld == 1)//По РЛС
                 s = "select count(*) from Product where p10=1 and ProductID IN (select ProductID from Product_PhThGrp where PhThGroupsID=" + id + ")";
@@ -441,7 +441,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
             if (pld == 1)//По РЛС
                 s = "select count(*) from Product where p10=1 and ProductID IN (select ProductID from Product_PhThGrp where PhThGroupsID IN (select id from dbo.PhThGroups where Name like @name + '%'))";
@@ -494,7 +494,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
 
             s = "select count(*) from Product where ProductID IN (select ProductID from Product_PhThGrp where PhThGroupsID IN (select id from dbo.PhThGroups where Name like @name + '%'))";
@@ -543,7 +543,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
             if (pld == 1)//По РЛС
                 s = "select count(*) from Product where p10=1 and ProductID IN (select ProductID from dbo.Product_Document where DocumentID IN (select DocumentID from dbo.Document_ClPhPointers where ClPhPointerID=" + pid.ToString() + "))";
@@ -595,7 +595,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
             if (pld == 1)//По РЛС
                 s = "select count(*) from Product where p10=1 and ProductID IN (select ProductID from dbo.Product_Document where DocumentID IN (select DocumentID from dbo.Document_ClPhPointers where ClPhPointerID IN (select ClPhPointerID from dbo.ClinicoPhPointers where Code like @code + '%')))";
@@ -647,7 +647,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
            
                 s = "select count(*) from Product where ProductID IN (select ProductID from dbo.Product_Document where DocumentID IN (select DocumentID from dbo.Document_ClPhPointers where ClPhPointerID IN (select ClPhPointerID from dbo.ClinicoPhPointers where Code like @code + '%')))";
@@ -694,7 +694,7 @@ namespace ZalviVel
             String sid, sn, szi, srd, srn;
             String s;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             s = "";
             if (pld == 1)//По РЛС
                 s = "select count(*) from Product where p10=1 and ProductID IN(select ProductID from dbo.Product_Document where DocumentID IN (select DocumentID from Document_IndicNozology where NozologyCode=@code))";

@@ -220,7 +220,7 @@ namespace ZalviVel
             String s_numb;
             String s_zip;
             String s_comp;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             if (pin == 0)
             {
@@ -327,7 +327,7 @@ namespace ZalviVel
             String s_numb;
             String s_zip;
             String s_comp;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             // The count covers both type codes but ignores the company join. It only decides
             // between null and running the main query.
@@ -387,7 +387,7 @@ namespace ZalviVel
             String s_numb;
             String s_zip;
             String s_comp;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             s_SQL = String.Format("select count(*) from Product where ProductTypeCode='SUBS'");
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
@@ -445,7 +445,7 @@ namespace ZalviVel
             String s_numb;
             String s_zip;
             String s_comp;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             s_SQL = String.Format("select count(*) from Product where ProductTypeCode='ALRG'");
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
@@ -503,7 +503,7 @@ namespace ZalviVel
             String s_numb;
             String s_zip;
             String s_comp;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             s_SQL = String.Format("select count(*) from Product where ProductTypeCode='DIAG'");
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
@@ -561,7 +561,7 @@ namespace ZalviVel
             String s_numb;
             String s_zip;
             String s_comp;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             s_SQL = String.Format("select count(*) from Product where ProductTypeCode='SRED'");
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
@@ -619,7 +619,7 @@ namespace ZalviVel
             String s_ch;
             String s_numb;
             String s_comp;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             s_SQL = String.Format("select count(*) from cr_BAD");
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
@@ -679,7 +679,7 @@ namespace ZalviVel
             String s_numb;
             String s_zip;
             String s_comp;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             s_SQL = String.Format("select count(*) from Product where ProductTypeCode='DRUG'");
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
@@ -739,7 +739,7 @@ namespace ZalviVel
             String s_dat;
             String s_numb;
             String s_zip;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             if (pld == 1)
             {
@@ -820,7 +820,7 @@ namespace ZalviVel
             String s_dat;
             String s_numb;
             String s_zip;
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
             s_SQL = "select count(*) from Product where ProductID IN" +
                         "(select ProductID from dbo.Product_Document where DocumentID IN " +

@@ -20,7 +20,7 @@ namespace ZalviVel
             int cntr;
             String NID,NRName,Desc,reg,zip,Rname,alfa;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
 
             string com = "";
 
@@ -174,7 +174,7 @@ namespace ZalviVel
             int cntr;
             String NID, NRName, Desc, reg, zip, Rname, alfa;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
 
             string com = "";
 
@@ -276,7 +276,7 @@ namespace ZalviVel
 
             String NID, NRName, Desc, reg, zip, Rname, alfa;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
 
             string com = "";
 
@@ -376,7 +376,7 @@ namespace ZalviVel
             }
 
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand cm = new SqlCommand(com, cn);
             cn.Open();
             SqlDataReader dr = cm.ExecuteReader();
@@ -483,7 +483,7 @@ namespace ZalviVel
 
 
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand cm = new SqlCommand(com, cn);
             cn.Open();
             SqlDataReader dr = cm.ExecuteReader();
@@ -570,7 +570,7 @@ namespace ZalviVel
 
 
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand cm = new SqlCommand(com, cn);
             cn.Open();
             SqlDataReader dr = cm.ExecuteReader();
@@ -649,7 +649,7 @@ namespace ZalviVel
 
 
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand cm = new SqlCommand(com, cn);
             cn.Open();
             SqlDataReader dr = cm.ExecuteReader();
@@ -734,7 +734,7 @@ namespace ZalviVel
 
 
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand cm = new SqlCommand(com, cn);
             cn.Open();
             SqlDataReader dr = cm.ExecuteReader();
@@ -813,7 +813,7 @@ namespace ZalviVel
             int cntr;
             String NID, NRName, Desc, alfa;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
 
             string com = "";
 
@@ -927,7 +927,7 @@ namespace ZalviVel
             int cntr;
             String NID, NRName, Desc, alfa;
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
 
             string com = "";
 

@@ -208,7 +208,7 @@ namespace ZalviVel
             int i;
             string s1, s3, s4, s5, s6;
             string Com = "select count(*) from Company";
-            SqlConnection Con = new SqlConnection(constring);
+            using SqlConnection Con = new SqlConnection(constring);
             // For any pld other than 0 or 1 the default query text is kept, so all companies are
             // counted. The list query that follows uses the same conditions, so its rows match the
             // count.
@@ -264,7 +264,7 @@ namespace ZalviVel
         {
             int i;
             string s1, s3, s4, s5, s6, Com;
-            SqlConnection Con = new SqlConnection(constring);
+            using SqlConnection Con = new SqlConnection(constring);
             Com = @"select count(*) from Company where CompanyID IN
 (select CompanyID from Product_Company where ItsMainCompany=1 and ProductID IN
 (select ProductID from Product where ProductTypeCode='DRUG' or ProductTypeCode='GOME'))";
@@ -583,7 +583,7 @@ order by Company.LocalName";
             p18_dGV_int.Dock = DockStyle.Fill;
             DataGridViewRowCollection Rows = p18_dGV_int.Rows;
             Rows.Clear();
-            SqlConnection Con = new SqlConnection(constring);
+            using SqlConnection Con = new SqlConnection(constring);
             Con.Open();
             string Com = "";
             SqlCommand cmd = new SqlCommand(Com, Con);

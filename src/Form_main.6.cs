@@ -52,7 +52,7 @@ namespace ZalviVel
 
                 // A single connection and a single command serve every query in the nested loops.
                 // Only the CommandText changes between queries.
-                SqlConnection myAccessConn = new SqlConnection(constring);
+                using SqlConnection myAccessConn = new SqlConnection(constring);
                 myAccessConn.Open();
 
                 string cmd = "";

@@ -39,7 +39,7 @@ namespace ZalviVel
                 { ssql = "select count(*) from Molecule where LatName like '%' + @name + '%' or RusName like '%' + @name + '%'"; }
             }
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand cmd = new SqlCommand(ssql, cn);
             // A null name is sent as an empty string, so the pattern becomes '%' and every row
             // with a non-null name matches. Any % or _ typed into name also acts as a LIKE
@@ -119,7 +119,7 @@ namespace ZalviVel
             else
             { ssql = "select count(*) from Document where ArticleID=1 and DocumentID IN (select DocumentID from Molecule_Document where MoleculeID IN(select MoleculeID from Molecule where (LatName like '%' + @name + '%' or RusName like '%' + @name + '%') ))"; }
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand cmd = new SqlCommand(ssql, cn);
             cmd.Parameters.AddWithValue("@name", name ?? "");
             cn.Open();
@@ -179,7 +179,7 @@ namespace ZalviVel
             else
             { ssql = "select count(*) from Document where ArticleID=1 and DocumentID IN (select DocumentID from Molecule_Document where MoleculeID IN(select MoleculeID from Molecule where (LatName like '%' + @name + '%' or RusName like '%' + @name + '%') ))"; }
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             SqlCommand cmd = new SqlCommand(ssql, cn);
             cmd.Parameters.AddWithValue("@name", name ?? "");
             cn.Open();
@@ -236,7 +236,7 @@ namespace ZalviVel
             string rez, rdate, rnumb, zipinfo, p10, single_format;
             ssql = "";
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             ssql = "select count(*) from dbo.Product";
             SqlCommand cmd = new SqlCommand(ssql, cn);
             cn.Open();
@@ -298,7 +298,7 @@ namespace ZalviVel
             string rez, rdate, rnumb, zipinfo, comp, single_format;
             ssql = "";
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             ssql = "";
             ssql = "select count(*) from dbo.Product where ProductID in (select ProductID from dbo.Product_Item where ItemID in (select ItemID from dbo.Item_ActiveIngredient where MoleculeNameID in (select MoleculeNameID from dbo.MoleculeName where MoleculeID=" + mol.ToString() + ")))";
             SqlCommand cmd = new SqlCommand(ssql, cn);
@@ -354,7 +354,7 @@ namespace ZalviVel
             string ssql, single_format;
             ssql = "";
 
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             ssql = "select count(*) from Document where ArticleID=1 and DocumentID IN (select DocumentID from Molecule_Document where MoleculeID=" + ID.ToString() + ")";
             SqlCommand cmd = new SqlCommand(ssql, cn);
             cn.Open();
@@ -380,7 +380,7 @@ namespace ZalviVel
             string ssql;
             string rez, city, prop, single_format;
             ssql = "";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             if (pin == 0)
             {
                 if (po)
@@ -479,7 +479,7 @@ namespace ZalviVel
             string ssql;
             string rez, city, prop, single_format;
             ssql = "";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             if (po)
             { ssql = "select count(*) from Company where LocalName like @name + '%' and CompanyID IN(select CompanyID from Product_Company where ItsMainCompany=1 and ProductID IN(select ProductID from Product where ProductTypeCode='DRUG' or ProductTypeCode='GOME'))"; }
             else { ssql = "select count(*) from Company where LocalName like '%' + @name + '%' and CompanyID IN(select CompanyID from Product_Company where ItsMainCompany=1 and ProductID IN(select ProductID from Product where ProductTypeCode='DRUG' or ProductTypeCode='GOME'))"; }
@@ -538,7 +538,7 @@ namespace ZalviVel
             string ssql;
             string rez, rdate, rnumb, zipinfo, single_format;
             ssql = "";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
 
             ssql = "";
             ssql = "select count(*) from Product where ProductID IN (select ProductID from Product_Company where CompanyID=" + CompID.ToString() + ")";
@@ -593,7 +593,7 @@ namespace ZalviVel
             string ssql;
             string single_format;
             ssql = "";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
 
             ssql = "select count(*) from dbo.Document_InfoPage where DocumentID IN (select DocumentID from dbo.Product_Document where ProductID IN (select ProductID from Product_Company where ItsMainCompany=1 and CompanyID=" + CompID.ToString() + "))";
             SqlCommand cmd = new SqlCommand(ssql, cn);
@@ -637,7 +637,7 @@ namespace ZalviVel
             string ssql;
             string Cod,Rus,CodP, single_format;
             ssql = "";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             if (pin == 1)
             {
                 ssql = "select count(*) from dbo.ATC";
@@ -711,7 +711,7 @@ namespace ZalviVel
             string ssql;
             string Cod, Rus, CodP, single_format;
             ssql = "";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             ssql = "select count(*) from dbo.ATC";
             SqlCommand cmd = new SqlCommand(ssql, cn);
             cn.Open();
@@ -755,7 +755,7 @@ namespace ZalviVel
             string ssql;
             string Cod, Rus, FB, single_format;
             ssql = "";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             if (pin == 1)
             {
                 ssql = "select count(*) from PhThGroups";
@@ -833,7 +833,7 @@ namespace ZalviVel
             string ssql;
             string Cod, Rus, FB, single_format;
             ssql = "";
-            SqlConnection cn = new SqlConnection(constring);
+            using SqlConnection cn = new SqlConnection(constring);
             ssql = "select count(*) from PhThGroups";
             SqlCommand cmd = new SqlCommand(ssql, cn);
             cn.Open();

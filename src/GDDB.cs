@@ -174,7 +174,7 @@ namespace ZalviVel
             List<int> molid = new List<int>();
             List<int> molnameid = new List<int>();
 
-            SqlConnection conn = new SqlConnection(constring);
+            using SqlConnection conn = new SqlConnection(constring);
             string query = "select GDDB_MoleculeID,GDDB_MOLECULENAMEID from Molecule where MoleculeID IN (select MoleculeID from MoleculeName where MoleculeNameID IN (select MoleculeNameID from Item_ActiveIngredient where ItemID IN (select ItemID from Product_Item where ProductID=@prodid)))";
             SqlCommand comm = new SqlCommand(query, conn);
             comm.Parameters.AddWithValue("@prodid", prodid);
@@ -244,7 +244,7 @@ namespace ZalviVel
             // come back, the last parseable value wins.
             int res = -1;
             string sm;
-            SqlConnection conn = new SqlConnection(constring);
+            using SqlConnection conn = new SqlConnection(constring);
             string query = "select DrugDSMRouteID from dbo.Route_Of_Admin where RouteID IN  (select RouteID from dbo.Product_Item_Route where ProductID=@prodid)";
             SqlCommand comm = new SqlCommand(query, conn);
             comm.Parameters.AddWithValue("@prodid", prodid);
@@ -276,7 +276,7 @@ namespace ZalviVel
             int cId, route;
             string sId, cName, sRoute;
             byte[] cGlCla;
-            SqlConnection conn = new SqlConnection(constring);
+            using SqlConnection conn = new SqlConnection(constring);
             // One connection is opened for all molecules. Each reader is closed before the next
             // molecule's command executes on it.
             conn.Open();
@@ -335,7 +335,7 @@ namespace ZalviVel
             List<GMClass> cla = new List<GMClass>();
             int cId;
             string sRoute, cName;
-            SqlConnection conn = new SqlConnection(constring);
+            using SqlConnection conn = new SqlConnection(constring);
             conn.Open();
             for (int k = 0; k < gmol.Count; k++)
             {

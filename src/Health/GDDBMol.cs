@@ -32,7 +32,7 @@ namespace ZalviVel.Health
 
             string id_s, name;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
 
             string sql = "select GDDB_MoleculeID "+
                          "from Molecule "+
@@ -94,7 +94,7 @@ namespace ZalviVel.Health
             int id;
             string id_s, name;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
 
             string sql = "select GDDB_MOLECULEID,GDDB_MOLECULENAME "+
                          "from GDDB_Molecule "+

@@ -34,7 +34,7 @@ namespace ZalviVel.Health
             List<INP> Li = new List<INP>();
             string id, name, parcode;          
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
 
             string sql = "select HEALTHISSUEID,HEALTHISSUEDESC_RUS from dbo.HEALTH_ISSUE order by HEALTHISSUEDESC_RUS";
             SqlCommand cmd = new SqlCommand(sql, data_con);
@@ -68,7 +68,7 @@ namespace ZalviVel.Health
             List<INP> Li = new List<INP>();
             string id, sname, parcode;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
 
             string sql = "select HEALTHISSUEID,HEALTHISSUEDESC_RUS from dbo.HEALTH_ISSUE where HEALTHISSUEDESC_RUS like @name + '%' order by HEALTHISSUEDESC_RUS";
             SqlCommand cmd = new SqlCommand(sql, data_con);
@@ -108,7 +108,7 @@ namespace ZalviVel.Health
             List<INP> Li = new List<INP>();
             string id_s, name, parcode;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
 
             string sql = "select HEALTHISSUEID,HEALTHISSUEDESC_RUS from dbo.HEALTH_ISSUE where HEALTHISSUEID="+id.ToString();
             SqlCommand cmd = new SqlCommand(sql, data_con);
@@ -139,8 +139,7 @@ namespace ZalviVel.Health
         }
 
         /// <summary>
-        /// Returns all substance classes by Russian name. It returns null when the table is empty
-        /// and leaves the connection open on that path.
+        /// Returns all substance classes by Russian name. It returns null when the table is empty.
         /// </summary>
         public static List<INP> getINPClass(string constring)
         {
@@ -148,7 +147,7 @@ namespace ZalviVel.Health
             string id, name, parcode;
             int colvo;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select count(*) from SUBSTANCE_CLASS";
             SqlCommand cmd = new SqlCommand(sql, data_con);
             data_con.Open();
@@ -197,7 +196,7 @@ namespace ZalviVel.Health
             string id, name, parcode;
 
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select SUBSTANCECLASSID,SUBSTANCECLASSNAME_RUSS from SUBSTANCE_CLASS where SUBSTANCECLASSID="+ClId.ToString();
             SqlCommand cmd = new SqlCommand(sql, data_con);
             data_con.Open();
@@ -231,7 +230,7 @@ namespace ZalviVel.Health
             string id, name, parcode;
             int colvo;
             
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select count(*) from SUBSTANCE_CLASS  where SUBSTANCECLASSNAME_RUSS like '[' + @let + ']%' ";
             SqlCommand cmd = new SqlCommand(sql, data_con);
             cmd.Parameters.AddWithValue("@let", let ?? "");

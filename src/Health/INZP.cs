@@ -39,7 +39,7 @@ namespace ZalviVel.Health
             string id, name, zip, parcode;    
             int colvo;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select count(*) from Product";
             SqlCommand cmd = new SqlCommand(sql, data_con);
             data_con.Open();
@@ -51,7 +51,6 @@ namespace ZalviVel.Health
                 colvo = int.Parse(id);
                 rd.Close();
             }
-            // This return leaves the connection open.
             if (colvo == 0)
             {
                 return null;
@@ -89,7 +88,7 @@ namespace ZalviVel.Health
             List<INZP> Li = new List<INZP>();
             string id, name, zip, parcode;
 
-            SqlConnection data_con = new SqlConnection(constring);            
+            using SqlConnection data_con = new SqlConnection(constring);            
             string sql = "select ProductID,RusName,ZipInfo from Product where ProductID="+PrId.ToString();
             SqlCommand cmd = new SqlCommand(sql, data_con);
             data_con.Open();
@@ -125,7 +124,7 @@ namespace ZalviVel.Health
             string id, name, zip, parcode;  
             int colvo;            
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             // The parameter is bound inside the concatenation, so wildcard characters in let still
             // act as LIKE patterns.
             string sql = "select count(*) from Product where RusName like '[' + @let + ']%'";

@@ -30,7 +30,7 @@ namespace ZalviVel.Health
 
         /// <summary>
         /// Returns all molecules in Latin-name order, grouped by the Latin initial. It returns null
-        /// when the table is empty, and then leaves the connection open.
+        /// when the table is empty.
         /// </summary>
         public static List<IREP> getIREPClass_eng(string constring)
         {
@@ -38,7 +38,7 @@ namespace ZalviVel.Health
             string id, name,lname,parcode;   
             int colvo;     
             
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select count(*) from Molecule";
             SqlCommand cmd = new SqlCommand(sql, data_con);
             data_con.Open();
@@ -87,7 +87,7 @@ namespace ZalviVel.Health
             string id, name, lname,parcode;    
             int colvo;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select count(*) from Molecule";
             SqlCommand cmd = new SqlCommand(sql, data_con);
             data_con.Open();
@@ -133,7 +133,7 @@ namespace ZalviVel.Health
             List<IREP> Li = new List<IREP>();
             string id, name, lname, parcode;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select MoleculeID,RusName,LatName from Molecule where MoleculeID=" + MolId.ToString();
             SqlCommand cmd = new SqlCommand(sql, data_con);
             data_con.Open();
@@ -168,7 +168,7 @@ namespace ZalviVel.Health
             string id, name, lname,parcode;
             int colvo;
             
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select count(*) from Molecule where RusName like '[' + @let + ']%'";
             SqlCommand cmd = new SqlCommand(sql, data_con);
             cmd.Parameters.AddWithValue("@let", let ?? "");

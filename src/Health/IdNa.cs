@@ -29,7 +29,7 @@ namespace ZalviVel.Health
             List<IdNa> Li = new List<IdNa>();
             string _id, _name;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select id,name from Tabl_Login_Health where login=@login order by num";
             SqlCommand cmd = new SqlCommand(sql, data_con);
             cmd.Parameters.AddWithValue("@login", login ?? "");
@@ -56,7 +56,7 @@ namespace ZalviVel.Health
             List<IdNa> Li = new List<IdNa>();
             string _id, _name;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "select id,name from Tabl_Login_Anamnez where login=@login and ind="+ind.ToString()+" order by num";
             SqlCommand cmd = new SqlCommand(sql, data_con);
             cmd.Parameters.AddWithValue("@login", login ?? "");

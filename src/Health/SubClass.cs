@@ -26,7 +26,7 @@ namespace ZalviVel.Health
             List<SubClass> Li = new List<SubClass>();
             string id, name;
 
-            SqlConnection data_con = new SqlConnection(constring);
+            using SqlConnection data_con = new SqlConnection(constring);
             string sql = "SELECT MOLECULE_SUBSTANCE.SUBSTANCECLASSID, SUBSTANCE_CLASS.SUBSTANCECLASSNAME_RUSS "+
                          "FROM MOLECULE_SUBSTANCE INNER JOIN SUBSTANCE_CLASS " +
                          "ON MOLECULE_SUBSTANCE.SUBSTANCECLASSID = SUBSTANCE_CLASS.SUBSTANCECLASSID "+

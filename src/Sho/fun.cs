@@ -1324,7 +1324,7 @@ namespace ZalviVel.Sho
             string sqllink;
             int ret;
             //
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             // The closing ")" completes the subquery that sq1 leaves open.
             sqllink = fun.sq1 + ID.ToString() + ")";
             SqlCommand cmd = new SqlCommand(sqllink, link);
@@ -1368,7 +1368,7 @@ namespace ZalviVel.Sho
             // One decryptor instance serves every column. CryptoStream decrypts each column as its
             // own whole message, so the same transform can be reused for each one.
             ICryptoTransform dec = rDel.CreateDecryptor(b_35, b_36);
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             // sq2 leaves its IN-subquery open. The ")" here closes it, and the order by makes Read
             // take the row with the lowest ArticleID first.
             string sqllink = fun.sq2 + ID.ToString() + ") order by ArticleID";
@@ -1571,7 +1571,7 @@ namespace ZalviVel.Sho
             ret = new string[10];
             RijndaelManaged rDel = new RijndaelManaged();
             ICryptoTransform dec = rDel.CreateDecryptor(b_35, b_36);
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             // Only the label and characteristic columns (8 and 9) are encrypted. The others are
             // formatted as plain values, so a NULL becomes "".
             string sqllink = "select num_reg,product,doc,company1,company2,condition,area,protocol,label,characteristic from cr_BAD where id=" + ID.ToString();
@@ -1708,7 +1708,7 @@ namespace ZalviVel.Sho
         public static string[] Doc_Get_MI_byID(string constring, int ID)
         {
             string[] ret;
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             // Every column is returned as display text. A NULL becomes "", and a date shows in the
             // current culture's format.
             string sqllink = "select num_reg,date_reg,date_unreg,med_prod,company,address,code,class  from med_product where id =" + ID.ToString();
@@ -1758,7 +1758,7 @@ namespace ZalviVel.Sho
 
             RijndaelManaged rDel = new RijndaelManaged();
             ICryptoTransform dec = rDel.CreateDecryptor(key_te1, key_te2);
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             // Reads the ArticleID=4 document. It returns null when there is no row, and show_drug
             // treats that as "no description".
             sqllink = fun.sq2tkfs + ID.ToString() + ")";
@@ -1850,7 +1850,7 @@ namespace ZalviVel.Sho
             int cntdoc, i;
             String str, str01, str02;
 
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             // The three ")" characters close the nested subqueries in sq3.
             String sqllink = fun.sq3 + ID.ToString() + ")))";
             SqlCommand cmd = new SqlCommand(sqllink, link);
@@ -1925,7 +1925,7 @@ namespace ZalviVel.Sho
 
             RijndaelManaged rDel = new RijndaelManaged();
             ICryptoTransform dec = rDel.CreateDecryptor(key_te1, key_te2);
-            SqlConnection link = new SqlConnection(constring);            
+            using SqlConnection link = new SqlConnection(constring);            
             //проверка на документ!!!
             String sqllink = fun.sq4 + ID.ToString() + ")";
             SqlCommand cmd = new SqlCommand(sqllink, link);
@@ -2045,7 +2045,7 @@ namespace ZalviVel.Sho
 
             RijndaelManaged rDel = new RijndaelManaged();
             ICryptoTransform dec = rDel.CreateDecryptor(key_te1, key_te2);
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             //проверка на документ!!!
             String sqllink = fun.sq4di + ID.ToString();
 
@@ -2151,7 +2151,7 @@ namespace ZalviVel.Sho
         public static string ATC_Get_ATCCode_byPrId(string constring, int ProdId)
         {
             String ret_one_1;
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             String sqllink = fun.sq6 + ProdId.ToString() + ")";
             SqlCommand cmd = new SqlCommand(sqllink, link);
             link.Open();
@@ -2175,7 +2175,7 @@ namespace ZalviVel.Sho
         public static string CFG_Get_CFGroup_byPrId(string constring, int PrId)
         {
             String ret_one_1;
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             String sqllink = fun.sq7 + PrId.ToString() + ")";
             SqlCommand cmd = new SqlCommand(sqllink, link);
             link.Open();
@@ -2199,7 +2199,7 @@ namespace ZalviVel.Sho
             string str="";
             int cntdoc; ;
             string ret_one_1;
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             String sqllink = fun.sq8 + PrId.ToString() + "))order by Code";
             SqlCommand cmd = new SqlCommand(sqllink, link);
             link.Open();
@@ -2237,7 +2237,7 @@ namespace ZalviVel.Sho
         {
            
             String ret_one_1;
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             String sqllink = fun.sq9 + PrId.ToString() + ")) order by Code";
             SqlCommand cmd = new SqlCommand(sqllink, link);
             link.Open();
@@ -2260,7 +2260,7 @@ namespace ZalviVel.Sho
         public static string[] Pr_Get_RERDRZC_byProdID(string constring, int ID)
         {
             string[] ret = new string[7];
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             // ProductID selects a single product, so the order by has no visible effect on which
             // row is read.
             string sqllink = fun.sq10 + ID.ToString() + " order by RusName,ZipInfo";
@@ -2280,7 +2280,6 @@ namespace ZalviVel.Sho
             }
             else
             {
-                // This returns before Close runs when the product has no row.
                 return null;
             }
 
@@ -2293,7 +2292,7 @@ namespace ZalviVel.Sho
         public static string Comp_Get_CName_byPrId(string constring, int PrId)
         {
             string r1, r2, r3, ret_one_1;
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
             string sqllink = fun.sq11 + PrId.ToString() + fun.sq11c;
             SqlCommand cmd = new SqlCommand(sqllink, link);
             link.Open();
@@ -2330,7 +2329,7 @@ namespace ZalviVel.Sho
             int[] L_idfoto = new int[50];
             byte[] img = null;
             //
-            SqlConnection link = new SqlConnection(constring);
+            using SqlConnection link = new SqlConnection(constring);
 
             String sqllink = fun.sq12 + ID.ToString();
 

@@ -144,6 +144,12 @@ namespace ZalviVel.Tests
                 Assert.Contains("Клинические рекомендации по астме, 2012.", (string)f.CH_dGV.Rows[0].Cells[3].Value);
                 Assert.Contains("НПВС повышают риск обострения язвенной болезни.", (string)f.CH_dGV.Rows[1].Cells[2].Value);
                 AppFixture.Fits(f.CH_dGV);
+                // Over a pool of one connection, a check that left its connection open could not run again.
+                typeof(Form_main).GetField("constring", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .SetValue(f, app.ConString + ";Max Pool Size=1;Connect Timeout=2;Application Name=tSB_pHD");
+                f.tSB_pHD.PerformClick();
+                f.tSB_pHD.PerformClick();
+                Assert.Equal(2, f.CH_dGV.Rows.Count);
             }, new[] { "Ибуфен" }, new[] { "Диаметин" }, new[] { "Ибуфен" });
             Assert.Equal(Enumerable.Repeat("Нет данных о нежелательных побочных эффектах применения препаратов из листа назначения.", 2), seen);
         }

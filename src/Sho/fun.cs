@@ -562,9 +562,15 @@ namespace ZalviVel.Sho
             //поиск документа типа "ТКФС" по ID-му препарата....
             if (L_doc == null)
             {
-                // This call is outside any try. A database error here escapes show_drug without a
-                // message box.
-                L_doc = fun.TKFS_Get_MDescription_byPrID(constring, prid);
+                try
+                {
+                    L_doc = fun.TKFS_Get_MDescription_byPrID(constring, prid);
+                }
+                catch
+                {
+                    MessageBox.Show("Ошибка чтения из базы данных. Таблица TKFS.");
+                    return;
+                }
                 //нет описания t-кфс
                 if (L_doc == null)
                 {
@@ -1643,11 +1649,10 @@ namespace ZalviVel.Sho
                     // The loop ends because each pass removes exactly one '\f'.
                     ret[9] = ret[9].Remove(int_one_1, 1);
 
-                    // This looks for a '\t' anywhere in the rest of the text. A tab that belongs
-                    // to a later record is taken as this record's separator.
+                    // Only a '\t' before the next '\f' belongs to this record.
                     int_one_2 = ret[9].IndexOf("\t");
                     //
-                    if (int_one_2 >= 0)
+                    if (int_one_2 >= 0 && (ret[9].IndexOf("\f") < 0 || int_one_2 < ret[9].IndexOf("\f")))
                     {
                         //есть ТАБ
                         ret_one_2 = ret[9].Substring(0, int_one_2);

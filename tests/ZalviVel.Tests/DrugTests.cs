@@ -129,5 +129,31 @@ namespace ZalviVel.Tests
             Assert.StartsWith("Form_help: ", seen[1]);
             Assert.True(System.IO.File.Exists(System.IO.Path.Combine(System.Environment.CurrentDirectory, "htm", "P1589.htm")));
         }
+
+        [Fact]
+        public void Description_WhoseClinicalPharmacologyArticleCantBeRead_SaysSo()
+        {
+            // Траумасан has no document of its own and no substance: its description is the
+            // ArticleID=4 article, here one whose sections are all NULL.
+            Exec("insert into Document (DocumentID, ArticleID, RusName) values (4102, 4, N'Траумасан'); insert into Product_Document (ProductID, DocumentID) values (1102, 4102);");
+            try
+            {
+                var seen = app.Main(f => Sho.fun.show_drug(app.ConString, 1102, "Траумасан", "мазь гомеопат.: 50 г"));
+                Assert.Equal(new[] { "Ошибка чтения из базы данных. Таблица TKFS." }, seen);
+            }
+            finally
+            {
+                Exec("delete from Product_Document where DocumentID = 4102; delete from Document where DocumentID = 4102;");
+            }
+        }
+
+        void Exec(string sql)
+        {
+            using (var c = new System.Data.SqlClient.SqlConnection(app.ConString))
+            {
+                c.Open();
+                new System.Data.SqlClient.SqlCommand(sql, c).ExecuteNonQuery();
+            }
+        }
     }
 }

@@ -130,6 +130,9 @@ namespace ZalviVel.Tests
                 AppFixture.Raise(f, "panel_Bad_DGV_DoubleClick");
             });
             Assert.Equal(new[] { "Form_help: Описание БАД", "Form_help: Описание БАД" }, seen);
+            // A characteristic without a value keeps its own row before one with a value.
+            Assert.EndsWith("<tr><td>Экстракт гинкго</td><td>40 мг</td></tr><tr><td>Без сахара</td><td>&nbsp;</td></tr>"
+                + "<tr><td>Флавоноиды</td><td>9.6 мг</td></tr></table>", Sho.fun.Doc_Get_BAD_byID(app.ConString, 3)[9]);
         }
 
         [Fact]

@@ -474,6 +474,7 @@ namespace ZalviVel
 
         private void PFTG_dGV_drug_DoubleClick(object sender, EventArgs e)
         {
+            if (PFTG_dGV_drug.SelectedRows.Count == 0) return;
             int i = PFTG_dGV_drug.SelectedRows[0].Index;
             Sho.fun.show_drug(constring, pidn[i], namen[i], zipn[i]);
         }
@@ -529,6 +530,7 @@ namespace ZalviVel
 
         void AV_dGV_open(DataGridView dgv)
         {
+            if (dgv.SelectedRows.Count == 0) return;
             int i = dgv.SelectedRows[0].Index;
             Sho.fun.show_mol_by_docid(constring, molid[i], mol_engname[i], mol_rusname[i]);
         }
@@ -648,6 +650,7 @@ namespace ZalviVel
 
         void type_dGV_open(DataGridView dgv)
         {
+            if (dgv.SelectedRows.Count == 0) return;
             int i = dgv.SelectedRows[0].Index;
             Sho.fun.show_drug(constring, pid1[i], name1[i], zip1[i]);
         }

@@ -287,6 +287,7 @@ namespace ZalviVel
         {
             // The row index is used directly as an index into the parallel arrays. This is only
             // valid while the grid rows stay in the order they were added.
+            if (PAD_SC_dGV.SelectedRows.Count == 0) return;
             int index = PAD_SC_dGV.SelectedRows[0].Index;
             Sho.fun.show_drug(constring, pid1[index], name1[index], zip1[index]);
         }
@@ -396,6 +397,7 @@ namespace ZalviVel
             List<Mol.IdRDNZC> list;
             string[] boder = new string[5];
             string search_eng;
+            if (PAM_dGV_AV.SelectedRows.Count == 0) return;
             index = PAM_dGV_AV.SelectedRows[0].Index;
             Cursor.Current = Cursors.WaitCursor;
             try
@@ -473,6 +475,7 @@ namespace ZalviVel
 
         private void PAM_dGV_drug_DoubleClick(object sender, System.EventArgs e)
         {
+            if (PAM_dGV_drug.SelectedRows.Count == 0) return;
             int index = PAM_dGV_drug.SelectedRows[0].Index;
             // pid2 and the related arrays may have been filled either from the grid of substances
             // or from the tree, whichever ran last.
@@ -654,6 +657,7 @@ namespace ZalviVel
 
         private void PAC_dGV_drug_DoubleClick_1(object sender, System.EventArgs e)
         {
+            if (PAC_dGV_drug.SelectedRows.Count == 0) return;
             int index = PAC_dGV_drug.SelectedRows[0].Index;
             // The row index selects from pid3 and the related arrays, so grid order must match
             // array order.
@@ -735,6 +739,7 @@ namespace ZalviVel
             List<Comp.IdRZDN> list;
             string[] boder = new string[5];
             string search_eng;
+            if (PAC_dGV_Comp.SelectedRows.Count == 0) return;
             index = PAC_dGV_Comp.SelectedRows[0].Index;
             Cursor.Current = Cursors.WaitCursor;
 

@@ -25,8 +25,9 @@ namespace ZalviVel
         /// </summary>
         private void PAND_SC_dGV_DoubleClick(object sender, EventArgs e)
         {
-            // This needs at least one selected row. The index is the row's position in the grid,
+            // Without a selected row nothing opens. The index is the row's position in the grid,
             // not a database id.
+            if (PAND_SC_dGV.SelectedRows.Count == 0) return;
             int i = PAND_SC_dGV.SelectedRows[0].Index;
             fun.show_drug(constring, pidn[i], namen[i], zipn[i]);
 
@@ -232,6 +233,7 @@ namespace ZalviVel
         /// </summary>
         private void PATC_dGV_drug_DoubleClick(object sender, EventArgs e)
         {
+            if (PATC_dGV_drug.SelectedRows.Count == 0) return;
             int i = PATC_dGV_drug.SelectedRows[0].Index;
             fun.show_drug(constring, pidn[i], namen[i], zipn[i]);
         }
@@ -241,6 +243,7 @@ namespace ZalviVel
         /// </summary>
         private void PATC_dGV_AV_DoubleClick(object sender, EventArgs e)
         {
+            if (PATC_dGV_AV.SelectedRows.Count == 0) return;
             int i = PATC_dGV_AV.SelectedRows[0].Index;
             fun.show_mol_by_docid(constring, molid[i], mol_engname[i], mol_rusname[i]);
         }
@@ -566,6 +569,7 @@ namespace ZalviVel
         /// </summary>
         private void PNOZ_dGV_AV_DoubleClick(object sender, EventArgs e)
         {
+            if (PNOZ_dGV_AV.SelectedRows.Count == 0) return;
             int i = PNOZ_dGV_AV.SelectedRows[0].Index;
             fun.show_mol_by_docid(constring, molid[i], mol_engname[i], mol_rusname[i]);
         }
@@ -575,6 +579,7 @@ namespace ZalviVel
         /// </summary>
         private void PNOZ_dGV_drug_DoubleClick(object sender, EventArgs e)
         {
+            if (PNOZ_dGV_drug.SelectedRows.Count == 0) return;
             int i = PNOZ_dGV_drug.SelectedRows[0].Index;
             
             
@@ -903,6 +908,7 @@ namespace ZalviVel
         /// </summary>
         private void PKFU_dGV_AV_DoubleClick(object sender, EventArgs e)
         {
+            if (PKFU_dGV_AV.SelectedRows.Count == 0) return;
             int i = PKFU_dGV_AV.SelectedRows[0].Index;
             fun.show_mol_by_docid(constring, molid[i], mol_engname[i], mol_rusname[i]);
 
@@ -913,6 +919,7 @@ namespace ZalviVel
         /// </summary>
         private void PKFU_dGV_drug_DoubleClick(object sender, EventArgs e)
         {
+            if (PKFU_dGV_drug.SelectedRows.Count == 0) return;
             int i = PKFU_dGV_drug.SelectedRows[0].Index;
             fun.show_drug(constring, pidn[i], namen[i], zipn[i]);
 

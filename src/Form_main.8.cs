@@ -86,6 +86,7 @@ namespace ZalviVel
         {
             // The row index matches the position in pid1, because the grid was cleared and filled
             // in the same order as rez.
+            if (panel_Bad_DGV.SelectedRows.Count == 0) return;
             int s=panel_Bad_DGV.SelectedRows[0].Index;
             fun.show_bad(constring, pid1[s]); // выводим на панель БАД детали
         }
@@ -171,6 +172,7 @@ namespace ZalviVel
         /// </summary>
         void panel_MI_DGV_DoubleClick(object sender, EventArgs e)
         {
+            if (panel_MI_DGV.SelectedRows.Count == 0) return;
             int s = panel_MI_DGV.SelectedRows[0].Index;
             fun.show_MI(constring, pid1[s]); // выводим на панель MI детали
         }

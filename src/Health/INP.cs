@@ -273,11 +273,7 @@ namespace ZalviVel.Health
         /// </summary>
         protected static string del_tegi(string ss)
         {
-            string s;
-            string ss1 = ss;
-            s = ss1.Replace("\0", "");
-            ss1 = s;
-            return s;
+            return ss.Replace("\0", "");
         }       
     }
 

@@ -334,7 +334,7 @@ namespace ZalviVel
         {
             List<GMClass> cla = new List<GMClass>();
             int cId;
-            string sRoute, cName;
+            string sId, cName;
             using SqlConnection conn = new SqlConnection(constring);
             conn.Open();
             for (int k = 0; k < gmol.Count; k++)
@@ -353,15 +353,15 @@ namespace ZalviVel
                 List<GCl> mcla = new List<GCl>();
                 while (read.Read())
                 {
-                    // Column 0 is the health-issue interaction class id, despite the variable
-                    // name. Rows whose id is NULL or not an integer are skipped.
-                    sRoute = string.Format("{0}", read[0]);
+                    // Column 0 is the health-issue interaction class id. Rows whose id is NULL
+                    // or not an integer are skipped.
+                    sId = string.Format("{0}", read[0]);
                     cName = string.Format("{0}", read[1]);
-                    if (sRoute != "" && sRoute != null)
+                    if (sId != "" && sId != null)
                     {
                         try
                         {
-                            cId = int.Parse(sRoute);
+                            cId = int.Parse(sId);
                             // The requested Route is stored on each class, because the query
                             // already restricted rows to it.
                             GCl ccla = new GCl(cId, cName, Route);

@@ -2794,7 +2794,7 @@ namespace ZalviVel.Sho
         {
             string te_ret;
             string ret_str1;
-            byte[] key_te1, key_te2, k, l;
+            byte[] key_te1, key_te2, k;
             Te te = Te.Get_te();
 
             te1 = te.Te1;
@@ -2810,18 +2810,16 @@ namespace ZalviVel.Sho
 
             //
 
-            l = str;
-            MemoryStream msDecryptedFile = new MemoryStream(l);
+            MemoryStream msDecryptedFile = new MemoryStream(str);
             CryptoStream csDecryptedFile = new CryptoStream(msDecryptedFile, dec, CryptoStreamMode.Read);
             // This has the same zero-tail sizing and stripping as the column reads above. Any
             // failure propagates to the caller.
-            k = new byte[l.Length];
+            k = new byte[str.Length];
             csDecryptedFile.Read(k, 0, k.Length);
             csDecryptedFile.Close();
             msDecryptedFile.Close();
             ret_str1 = new UnicodeEncoding().GetString(k);
-            te_ret = ret_str1.Replace("\0", "");
-            return te_ret;
+            return ret_str1.Replace("\0", "");
         }
     }
 }

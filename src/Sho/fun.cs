@@ -2758,31 +2758,22 @@ namespace ZalviVel.Sho
             // Removes the entities and tags that a window title cannot show. "&amp;" is handled
             // last, so "&amp;reg;" ends as "&reg;" instead of being removed.
             string ret;
-            string str_tmp;
 
-            str_tmp = str;
-            ret = str_tmp.Replace("&reg;", "");
+            ret = str.Replace("&reg;", "");
 
-            str_tmp = ret;
-            ret = str_tmp.Replace("&trade;", "");
+            ret = ret.Replace("&trade;", "");
 
-            str_tmp = ret;
-            ret = str_tmp.Replace("&loz;", "");
+            ret = ret.Replace("&loz;", "");
 
-            str_tmp = ret;
-            ret = str_tmp.Replace("<SUP>", "");
+            ret = ret.Replace("<SUP>", "");
 
-            str_tmp = ret;
-            ret = str_tmp.Replace("</SUP>", "");
+            ret = ret.Replace("</SUP>", "");
 
-            str_tmp = ret;
-            ret = str_tmp.Replace("<SUB>", "");
+            ret = ret.Replace("<SUB>", "");
 
-            str_tmp = ret;
-            ret = str_tmp.Replace("</SUB>", "");
+            ret = ret.Replace("</SUB>", "");
 
-            str_tmp = ret;
-            ret = str_tmp.Replace("&amp;", "&");
+            ret = ret.Replace("&amp;", "&");
 
             return ret;
         }

@@ -1640,7 +1640,7 @@ namespace ZalviVel.Sho
                 // Turns the characteristic text into table rows. Each record starts with '\f', and
                 // an optional '\t' separates the name from the value. Example: "\fpH\t5.5\fColour"
                 // gives the rows (pH | 5.5) and (Colour | blank). Text before the first '\f' is
-                // never shown.
+                // shown at the start of the first record's name.
                 while (true)
                 {
                     int_one_1 = ret[9].IndexOf("\f");  

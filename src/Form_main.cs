@@ -22,7 +22,7 @@ namespace ZalviVel
             int countstr;
             int i;
             string ssql;
-            string rez, pid, single_format;
+            string rname, ename, sid;
             ssql = "";
             if (pin == 0)
             {
@@ -55,8 +55,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
 
             }
             // The reader has to be closed before the same command and connection run the second
@@ -92,12 +92,12 @@ namespace ZalviVel
 
                 while (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    rez = String.Format("{0}", myReader[1]);
-                    pid = String.Format("{0}", myReader[2]);
+                    sid = String.Format("{0}", myReader[0]);
+                    rname = String.Format("{0}", myReader[1]);
+                    ename = String.Format("{0}", myReader[2]);
                     // String.Format turns a DBNull into an empty string, so a NULL id would make
                     // int.Parse throw a FormatException. Null names simply become empty strings.
-                    moliev.Add(new Mol.IdRE(int.Parse(single_format), rez, pid));
+                    moliev.Add(new Mol.IdRE(int.Parse(sid), rname, ename));
                     i++;
                 }
 
@@ -112,7 +112,7 @@ namespace ZalviVel
             int countstr;
             int i;
             string ssql;
-            string rez, pid, single_format;
+            string rname, ename, sid;
             ssql = "";
             if (po)
             { ssql = "select count(*) from Document where ArticleID=1 and DocumentID IN (select DocumentID from Molecule_Document where MoleculeID IN(select MoleculeID from Molecule where (LatName like @name + '%' or RusName like @name + '%') )) "; }
@@ -129,8 +129,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
 
             }
             myReader.Close();
@@ -154,10 +154,10 @@ namespace ZalviVel
 
                 while (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    rez = String.Format("{0}", myReader[1]);
-                    pid = String.Format("{0}", myReader[2]);
-                    moliev.Add(new Mol.IdRE(int.Parse(single_format), rez, pid));
+                    sid = String.Format("{0}", myReader[0]);
+                    rname = String.Format("{0}", myReader[1]);
+                    ename = String.Format("{0}", myReader[2]);
+                    moliev.Add(new Mol.IdRE(int.Parse(sid), rname, ename));
                     i++;
                 }
 
@@ -172,7 +172,7 @@ namespace ZalviVel
             int countstr;
             int i;
             string ssql;
-            string rez, pid, single_format;
+            string rname, ename, sid;
             ssql = "";
             if (po)
             { ssql = "select count(*) from Document where ArticleID=1 and DocumentID IN (select DocumentID from Molecule_Document where MoleculeID IN(select MoleculeID from Molecule where (LatName like @name + '%' or RusName like @name + '%') )) "; }
@@ -189,8 +189,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
 
             }
             myReader.Close();
@@ -215,10 +215,10 @@ namespace ZalviVel
 
                 while (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    rez = String.Format("{0}", myReader[1]);
-                    pid = String.Format("{0}", myReader[2]);
-                    moliev.Add(new Mol.IdRE(int.Parse(single_format), rez, pid));
+                    sid = String.Format("{0}", myReader[0]);
+                    rname = String.Format("{0}", myReader[1]);
+                    ename = String.Format("{0}", myReader[2]);
+                    moliev.Add(new Mol.IdRE(int.Parse(sid), rname, ename));
                     i++;
                 }
 
@@ -233,7 +233,7 @@ namespace ZalviVel
             int countstr;
             int i;
             string ssql;
-            string rez, rdate, rnumb, zipinfo, p10, single_format;
+            string rname, rdate, rnumb, zipinfo, p10, sid;
             ssql = "";
 
             using SqlConnection cn = new SqlConnection(constring);
@@ -246,8 +246,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 myReader.Close();
             }
             if (countstr == 0)
@@ -265,8 +265,8 @@ namespace ZalviVel
 
                 while (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    rez = String.Format("{0}", myReader[1]);
+                    sid = String.Format("{0}", myReader[0]);
+                    rname = String.Format("{0}", myReader[1]);
                     rdate = String.Format("{0}", myReader[2]);
                     rnumb = String.Format("{0}", myReader[3]);
                     zipinfo = String.Format("{0}", myReader[4]);
@@ -275,11 +275,11 @@ namespace ZalviVel
                     // including an empty string from NULL, gives false.
                     if (p10 == "1")
                     {
-                        lpodr.Add(new Product.IdRDNZP(int.Parse(single_format), rez, rdate, rnumb, zipinfo, true));
+                        lpodr.Add(new Product.IdRDNZP(int.Parse(sid), rname, rdate, rnumb, zipinfo, true));
                     }
                     else
                     {
-                        lpodr.Add(new Product.IdRDNZP(int.Parse(single_format), rez, rdate, rnumb, zipinfo,false));
+                        lpodr.Add(new Product.IdRDNZP(int.Parse(sid), rname, rdate, rnumb, zipinfo,false));
                     }
                     i++;
                 }
@@ -295,7 +295,7 @@ namespace ZalviVel
             int countstr;
             int i;
             string ssql;
-            string rez, rdate, rnumb, zipinfo, comp, single_format;
+            string rname, rdate, rnumb, zipinfo, comp, sid;
             ssql = "";
 
             using SqlConnection cn = new SqlConnection(constring);
@@ -309,8 +309,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 myReader.Close();
             }
             if (countstr == 0)
@@ -331,13 +331,13 @@ namespace ZalviVel
 
                 while (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    rez = String.Format("{0}", myReader[1]);
+                    sid = String.Format("{0}", myReader[0]);
+                    rname = String.Format("{0}", myReader[1]);
                     rdate = String.Format("{0}", myReader[2]);
                     rnumb = String.Format("{0}", myReader[3]);
                     zipinfo = String.Format("{0}", myReader[4]);
                     comp = String.Format("{0}", myReader[5]);
-                    lpodr.Add(new Mol.IdRDNZC(int.Parse(single_format), rez, rdate, rnumb, zipinfo, comp));
+                    lpodr.Add(new Mol.IdRDNZC(int.Parse(sid), rname, rdate, rnumb, zipinfo, comp));
                     i++;
                 }
 
@@ -351,7 +351,7 @@ namespace ZalviVel
         {
             int countstr;
 
-            string ssql, single_format;
+            string ssql, sid;
             ssql = "";
 
             using SqlConnection cn = new SqlConnection(constring);
@@ -364,8 +364,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 myReader.Close();
             }
 
@@ -378,7 +378,7 @@ namespace ZalviVel
             int countstr;
             int i;
             string ssql;
-            string rez, city, prop, single_format;
+            string cname, country, prop, sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
             if (pin == 0)
@@ -414,8 +414,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                city = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(city);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 
                 myReader.Close();
             }
@@ -455,13 +455,13 @@ namespace ZalviVel
 
                 while (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    rez = String.Format("{0}", myReader[1]);
-                    city = String.Format("{0}", myReader[2]);
+                    sid = String.Format("{0}", myReader[0]);
+                    cname = String.Format("{0}", myReader[1]);
+                    country = String.Format("{0}", myReader[2]);
                     prop = String.Format("{0}", myReader[3]);
                     // The display text is built as "LocalName Property (Country)". For example,
                     // "Alfa", "JSC" and "Russia" give "Alfa JSC (Russia)".
-                    lpodr.Add(new Comp.IdN(int.Parse(single_format), rez + " " +  prop + " ("+ city + ")"));
+                    lpodr.Add(new Comp.IdN(int.Parse(sid), cname + " " +  prop + " ("+ country + ")"));
                     i++;
                 }
 
@@ -477,7 +477,7 @@ namespace ZalviVel
             int countstr;
             int i;
             string ssql;
-            string rez, city, prop, single_format;
+            string cname, country, prop, sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
             if (po)
@@ -492,8 +492,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                city = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(city);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 
             }
             myReader.Close();
@@ -517,11 +517,11 @@ namespace ZalviVel
 
                 while (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    rez = String.Format("{0}", myReader[1]);
-                    city = String.Format("{0}", myReader[2]);
+                    sid = String.Format("{0}", myReader[0]);
+                    cname = String.Format("{0}", myReader[1]);
+                    country = String.Format("{0}", myReader[2]);
                     prop = String.Format("{0}", myReader[3]);
-                    lpodr.Add(new Comp.IdN(int.Parse(single_format), rez + " " + prop + " (" + city + ")"));
+                    lpodr.Add(new Comp.IdN(int.Parse(sid), cname + " " + prop + " (" + country + ")"));
                     i++;
                 }
 
@@ -536,7 +536,7 @@ namespace ZalviVel
             int countstr;
             int i;
             string ssql;
-            string rez, rdate, rnumb, zipinfo, single_format;
+            string rname, rdate, rnumb, zipinfo, sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
 
@@ -550,8 +550,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 myReader.Close();
             }
             if (countstr == 0)
@@ -570,14 +570,14 @@ namespace ZalviVel
 
                 while (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    rez = String.Format("{0}", myReader[1]);
+                    sid = String.Format("{0}", myReader[0]);
+                    rname = String.Format("{0}", myReader[1]);
                     zipinfo = String.Format("{0}", myReader[2]);
                     rdate = String.Format("{0}", myReader[3]);
                     rnumb = String.Format("{0}", myReader[4]);
                     // The constructor takes ZipInfo before the registration date and number, which
                     // is a different order from the product and molecule lists.
-                    lpodr.Add(new Comp.IdRZDN(int.Parse(single_format), rez, zipinfo, rdate, rnumb));
+                    lpodr.Add(new Comp.IdRZDN(int.Parse(sid), rname, zipinfo, rdate, rnumb));
                     i++;
                 }
 
@@ -591,7 +591,7 @@ namespace ZalviVel
             int countstr;
 
             string ssql;
-            string single_format;
+            string sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
 
@@ -603,8 +603,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 myReader.Close();
             }
             if (countstr == 0)
@@ -621,8 +621,8 @@ namespace ZalviVel
                 myReader = cmd.ExecuteReader();
                 if (myReader.Read())
                 {
-                    single_format = String.Format("{0}", myReader[0]);
-                    retrId = int.Parse(single_format);
+                    sid = String.Format("{0}", myReader[0]);
+                    retrId = int.Parse(sid);
                 }
                 myReader.Close();
                 return retrId;
@@ -635,7 +635,7 @@ namespace ZalviVel
             int countstr;
 
             string ssql;
-            string Cod,Rus,CodP, single_format;
+            string Cod,Rus,CodP, sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
             if (pin == 1)
@@ -662,8 +662,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 myReader.Close();
             }
             if (countstr == 0)
@@ -709,7 +709,7 @@ namespace ZalviVel
             int countstr;
 
             string ssql;
-            string Cod, Rus, CodP, single_format;
+            string Cod, Rus, CodP, sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
             ssql = "select count(*) from dbo.ATC";
@@ -720,8 +720,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
             }
             myReader.Close();
             if (countstr == 0)
@@ -753,7 +753,7 @@ namespace ZalviVel
             int countstr;
 
             string ssql;
-            string Cod, Rus, FB, single_format;
+            string Cod, Rus, FB, sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
             if (pin == 1)
@@ -778,8 +778,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
                 myReader.Close();
             }
             if (countstr == 0)
@@ -831,7 +831,7 @@ namespace ZalviVel
             int countstr;
 
             string ssql;
-            string Cod, Rus, FB, single_format;
+            string Cod, Rus, FB, sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
             ssql = "select count(*) from PhThGroups";
@@ -842,8 +842,8 @@ namespace ZalviVel
             countstr = 0;
             if (myReader.Read())
             {
-                single_format = String.Format("{0}", myReader[0]);
-                countstr = int.Parse(single_format);
+                sid = String.Format("{0}", myReader[0]);
+                countstr = int.Parse(sid);
             }
             myReader.Close();
             if (countstr == 0)

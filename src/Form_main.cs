@@ -20,7 +20,6 @@ namespace ZalviVel
         public List<Mol.IdRE> Mol_Get_MIdRE_byName(string name, bool po, int pin)
         {
             int countstr;
-            int i;
             string ssql;
             string rname, ename, sid;
             ssql = "";
@@ -88,7 +87,6 @@ namespace ZalviVel
                 // this query.
                 cmd.CommandText = ssql;
                 myReader = cmd.ExecuteReader();
-                i = 0;
 
                 while (myReader.Read())
                 {
@@ -98,7 +96,6 @@ namespace ZalviVel
                     // String.Format turns a DBNull into an empty string, so a NULL id would make
                     // int.Parse throw a FormatException. Null names simply become empty strings.
                     moliev.Add(new Mol.IdRE(int.Parse(sid), rname, ename));
-                    i++;
                 }
 
                 myReader.Close();
@@ -110,7 +107,6 @@ namespace ZalviVel
         public List<Mol.IdRE> Mol_Get_DIdRE_byName(string name, bool po)
         {
             int countstr;
-            int i;
             string ssql;
             string rname, ename, sid;
             ssql = "";
@@ -150,7 +146,6 @@ namespace ZalviVel
 
                 cmd.CommandText = ssql;
                 myReader = cmd.ExecuteReader();
-                i = 0;
 
                 while (myReader.Read())
                 {
@@ -158,7 +153,6 @@ namespace ZalviVel
                     rname = String.Format("{0}", myReader[1]);
                     ename = String.Format("{0}", myReader[2]);
                     moliev.Add(new Mol.IdRE(int.Parse(sid), rname, ename));
-                    i++;
                 }
 
                 myReader.Close();
@@ -170,7 +164,6 @@ namespace ZalviVel
         public List<Mol.IdRE> Mol_Get_DIdRE_byRusName(string name, bool po)
         {
             int countstr;
-            int i;
             string ssql;
             string rname, ename, sid;
             ssql = "";
@@ -211,7 +204,6 @@ namespace ZalviVel
 
                 cmd.CommandText = ssql;
                 myReader = cmd.ExecuteReader();
-                i = 0;
 
                 while (myReader.Read())
                 {
@@ -219,7 +211,6 @@ namespace ZalviVel
                     rname = String.Format("{0}", myReader[1]);
                     ename = String.Format("{0}", myReader[2]);
                     moliev.Add(new Mol.IdRE(int.Parse(sid), rname, ename));
-                    i++;
                 }
 
                 myReader.Close();
@@ -231,7 +222,6 @@ namespace ZalviVel
         public List<Product.IdRDNZP> Get_PIdRDNZp_forPLD()
         {
             int countstr;
-            int i;
             string ssql;
             string rname, rdate, rnumb, zipinfo, p10, sid;
             ssql = "";
@@ -261,7 +251,6 @@ namespace ZalviVel
                 ssql = "select ProductID,RusName,RegistrationDate,RegistrationNumber,ZipInfo,p10 from dbo.Product order by RusName,ZipInfo";
                 cmd.CommandText = ssql;
                 myReader = cmd.ExecuteReader();
-                i = 0;
 
                 while (myReader.Read())
                 {
@@ -281,7 +270,6 @@ namespace ZalviVel
                     {
                         lpodr.Add(new Product.IdRDNZP(int.Parse(sid), rname, rdate, rnumb, zipinfo,false));
                     }
-                    i++;
                 }
 
                 myReader.Close();
@@ -293,13 +281,11 @@ namespace ZalviVel
         public List<Mol.IdRDNZC> Mol_Get_PIdRDNZC_byMolID(int mol)
         {
             int countstr;
-            int i;
             string ssql;
             string rname, rdate, rnumb, zipinfo, comp, sid;
             ssql = "";
 
             using SqlConnection cn = new SqlConnection(constring);
-            ssql = "";
             ssql = "select count(*) from dbo.Product where ProductID in (select ProductID from dbo.Product_Item where ItemID in (select ItemID from dbo.Item_ActiveIngredient where MoleculeNameID in (select MoleculeNameID from dbo.MoleculeName where MoleculeID=" + mol.ToString() + ")))";
             SqlCommand cmd = new SqlCommand(ssql, cn);
             cn.Open();
@@ -327,7 +313,6 @@ namespace ZalviVel
                 ssql = "select ProductID,RusName,RegistrationDate,RegistrationNumber,ZipInfo,Composition from dbo.Product where ProductID in (select ProductID from dbo.Product_Item where ItemID in (select ItemID from dbo.Item_ActiveIngredient where MoleculeNameID in (select MoleculeNameID from dbo.MoleculeName where MoleculeID=" + mol.ToString() + "))) order by RusName";
                 cmd.CommandText = ssql;
                 myReader = cmd.ExecuteReader();
-                i = 0;
 
                 while (myReader.Read())
                 {
@@ -338,7 +323,6 @@ namespace ZalviVel
                     zipinfo = String.Format("{0}", myReader[4]);
                     comp = String.Format("{0}", myReader[5]);
                     lpodr.Add(new Mol.IdRDNZC(int.Parse(sid), rname, rdate, rnumb, zipinfo, comp));
-                    i++;
                 }
 
                 myReader.Close();
@@ -376,7 +360,6 @@ namespace ZalviVel
         public List<Comp.IdN> Comp_Get_CIdN_byName(string name, bool po,int pin,int pld)
         {
             int countstr;
-            int i;
             string ssql;
             string cname, country, prop, sid;
             ssql = "";
@@ -451,7 +434,6 @@ namespace ZalviVel
                 }
                 cmd.CommandText = ssql;
                 myReader = cmd.ExecuteReader();
-                i = 0;
 
                 while (myReader.Read())
                 {
@@ -462,7 +444,6 @@ namespace ZalviVel
                     // The display text is built as "LocalName Property (Country)". For example,
                     // "Alfa", "JSC" and "Russia" give "Alfa JSC (Russia)".
                     lpodr.Add(new Comp.IdN(int.Parse(sid), cname + " " +  prop + " ("+ country + ")"));
-                    i++;
                 }
 
                 myReader.Close();
@@ -475,7 +456,6 @@ namespace ZalviVel
         public List<Comp.IdN> Comp_Get_CIdN_byName(string name, bool po)
         {
             int countstr;
-            int i;
             string ssql;
             string cname, country, prop, sid;
             ssql = "";
@@ -513,7 +493,6 @@ namespace ZalviVel
                 { ssql = "SELECT     Company.CompanyID, Company.LocalName, Country.RusName, Company.Property FROM         Company INNER JOIN Country ON Company.CountryCode = Country.CountryCode WHERE     (Company.LocalName LIKE '%' + @name + '%')   and CompanyID IN(select CompanyID from Product_Company where ItsMainCompany=1 and ProductID IN(select ProductID from Product where ProductTypeCode='DRUG' or ProductTypeCode='GOME')) order by Company.LocalName"; }
                 cmd.CommandText = ssql;
                 myReader = cmd.ExecuteReader();
-                i = 0;
 
                 while (myReader.Read())
                 {
@@ -522,7 +501,6 @@ namespace ZalviVel
                     country = String.Format("{0}", myReader[2]);
                     prop = String.Format("{0}", myReader[3]);
                     lpodr.Add(new Comp.IdN(int.Parse(sid), cname + " " + prop + " (" + country + ")"));
-                    i++;
                 }
 
                 myReader.Close();
@@ -534,13 +512,11 @@ namespace ZalviVel
         public List<Comp.IdRZDN> Comp_Get_PIdRZDN_byCompID(int CompID)
         {
             int countstr;
-            int i;
             string ssql;
             string rname, rdate, rnumb, zipinfo, sid;
             ssql = "";
             using SqlConnection cn = new SqlConnection(constring);
 
-            ssql = "";
             ssql = "select count(*) from Product where ProductID IN (select ProductID from Product_Company where CompanyID=" + CompID.ToString() + ")";
             SqlCommand cmd = new SqlCommand(ssql, cn);
             cn.Open();
@@ -562,11 +538,9 @@ namespace ZalviVel
             {
                 List<Comp.IdRZDN> lpodr = new List<Comp.IdRZDN>();
                 
-                ssql = "";
                 ssql = "select ProductID,RusName,ZipInfo,RegistrationDate,RegistrationNumber from dbo.Product where ProductID in(select ProductID from Product_Company where CompanyID=" + CompID.ToString() + ") order by RusName,ZipInfo";
                 cmd.CommandText = ssql;
                 myReader = cmd.ExecuteReader();
-                i = 0;
 
                 while (myReader.Read())
                 {
@@ -578,7 +552,6 @@ namespace ZalviVel
                     // The constructor takes ZipInfo before the registration date and number, which
                     // is a different order from the product and molecule lists.
                     lpodr.Add(new Comp.IdRZDN(int.Parse(sid), rname, zipinfo, rdate, rnumb));
-                    i++;
                 }
 
                 myReader.Close();

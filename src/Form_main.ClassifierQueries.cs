@@ -18,7 +18,7 @@ namespace ZalviVel
         public List<ZalviVel.All.ICNP> All_Get_CFG_ICNP(int pin, int p10)
         {
             int count;
-            String sid, spid, sn, spc;
+            String sid, scode, sn, spc;
             String s;
 
             // The count query and the list query below must use the same filter. The count only
@@ -69,13 +69,13 @@ namespace ZalviVel
                 // String.Format turns a DBNull column into an empty string. For the ID column,
                 // Int32.Parse would then throw, so the ID must be non-null.
                 sid = String.Format("{0}", myReader[0]);
-                spid = String.Format("{0}", myReader[1]);
+                scode = String.Format("{0}", myReader[1]);
                 sn = String.Format("{0}", myReader[2]);
                 spc = String.Format("{0}", myReader[3]);
                 
                     // The rows arrive sorted by Code as text, so a code such as "10" sorts before
                     // "9".
-                    lst.Add(new ICNP(Int32.Parse(sid), spid, sn, spc));
+                    lst.Add(new ICNP(Int32.Parse(sid), scode, sn, spc));
                 
             }
             myReader.Close();
@@ -89,7 +89,7 @@ namespace ZalviVel
         public List<ICNP> All_Get_CFG_ICNP()
         {
             int count;
-            String sid, spid, sn, spc;
+            String sid, scode, sn, spc;
             String s;
 
             s = "select count(*) from dbo.ClinicoPhPointers";
@@ -115,10 +115,10 @@ namespace ZalviVel
             while (myReader.Read())
             {
                 sid = String.Format("{0}", myReader[0]);
-                spid = String.Format("{0}", myReader[1]);
+                scode = String.Format("{0}", myReader[1]);
                 sn = String.Format("{0}", myReader[2]);
                 spc = String.Format("{0}", myReader[3]);
-                lst.Add(new ICNP(Int32.Parse(sid), spid, sn, spc));
+                lst.Add(new ICNP(Int32.Parse(sid), scode, sn, spc));
 
             }
             myReader.Close();
@@ -132,7 +132,7 @@ namespace ZalviVel
         public List<ZalviVel.All.IcCNP> All_Get_ICD_IcCNP(int pin, int p10)
         {
             int count;
-            String sid, spid, sn, spc;
+            String sid, scode, sn, spc;
             String s;
 
             s = "select count(*) from Nozology";
@@ -175,10 +175,10 @@ namespace ZalviVel
                 // NozologyCode is kept as a string and is not parsed, so non-numeric disease codes
                 // pass through unchanged.
                 sid = String.Format("{0}", myReader[0]);
-                spid = String.Format("{0}", myReader[1]);
+                scode = String.Format("{0}", myReader[1]);
                 sn = String.Format("{0}", myReader[2]);
                 spc = String.Format("{0}", myReader[3]);
-                lst.Add(new ZalviVel.All.IcCNP(sid, spid, sn, spc));
+                lst.Add(new ZalviVel.All.IcCNP(sid, scode, sn, spc));
             }
             myReader.Close();
             return lst;
@@ -187,7 +187,7 @@ namespace ZalviVel
         public List<ZalviVel.All.IcCNP> All_Get_ICD_IcCNP()
         {
             int count;
-            String sid, spid, sn, spc;
+            String sid, scode, sn, spc;
             String s;
 
             s = "select count(*) from Nozology";
@@ -214,10 +214,10 @@ namespace ZalviVel
             while (myReader.Read())
             {
                 sid = String.Format("{0}", myReader[0]);
-                spid = String.Format("{0}", myReader[1]);
+                scode = String.Format("{0}", myReader[1]);
                 sn = String.Format("{0}", myReader[2]);
                 spc = String.Format("{0}", myReader[3]);
-                lst.Add(new ZalviVel.All.IcCNP(sid, spid, sn, spc));
+                lst.Add(new ZalviVel.All.IcCNP(sid, scode, sn, spc));
             }
             myReader.Close();
             return lst;

@@ -227,17 +227,17 @@ namespace ZalviVel
                 // This count checks only the company filter, while the main query also requires a
                 // main-company row. The count therefore gates the query but is not the length of
                 // the result.
-                s_SQL = String.Format("select count(*) from Product where ProductID IN (select ProductID from Product_Company where CompanyID=104 or CompanyID=120)");
+                s_SQL = "select count(*) from Product where ProductID IN (select ProductID from Product_Company where CompanyID=104 or CompanyID=120)";
             }
             else
             {
                 if (pld == 1)
                 {
-                    s_SQL = String.Format("select count(*) from Product where p10=1");
+                    s_SQL = "select count(*) from Product where p10=1";
                 }
                 else
                 {
-                    s_SQL = String.Format("select count(*) from Product");
+                    s_SQL = "select count(*) from Product";
                 }
             }
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
@@ -331,7 +331,7 @@ namespace ZalviVel
             String s_SQL = "";
             // The count covers both type codes but ignores the company join. It only decides
             // between null and running the main query.
-            s_SQL = String.Format("select count(*) from Product where ProductTypeCode='DRUG' or ProductTypeCode='GOME'");
+            s_SQL = "select count(*) from Product where ProductTypeCode='DRUG' or ProductTypeCode='GOME'";
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
             cn.Open();
             SqlDataReader dr = cmd.ExecuteReader();
@@ -389,7 +389,7 @@ namespace ZalviVel
             String s_comp;
             using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
-            s_SQL = String.Format("select count(*) from Product where ProductTypeCode='SUBS'");
+            s_SQL = "select count(*) from Product where ProductTypeCode='SUBS'";
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
             cn.Open();
             SqlDataReader dr = cmd.ExecuteReader();
@@ -447,7 +447,7 @@ namespace ZalviVel
             String s_comp;
             using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
-            s_SQL = String.Format("select count(*) from Product where ProductTypeCode='ALRG'");
+            s_SQL = "select count(*) from Product where ProductTypeCode='ALRG'";
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
             cn.Open();
             SqlDataReader dr = cmd.ExecuteReader();
@@ -505,7 +505,7 @@ namespace ZalviVel
             String s_comp;
             using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
-            s_SQL = String.Format("select count(*) from Product where ProductTypeCode='DIAG'");
+            s_SQL = "select count(*) from Product where ProductTypeCode='DIAG'";
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
             cn.Open();
             SqlDataReader dr = cmd.ExecuteReader();
@@ -563,7 +563,7 @@ namespace ZalviVel
             String s_comp;
             using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
-            s_SQL = String.Format("select count(*) from Product where ProductTypeCode='SRED'");
+            s_SQL = "select count(*) from Product where ProductTypeCode='SRED'";
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
             cn.Open();
             SqlDataReader dr = cmd.ExecuteReader();
@@ -621,7 +621,7 @@ namespace ZalviVel
             String s_comp;
             using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
-            s_SQL = String.Format("select count(*) from cr_BAD");
+            s_SQL = "select count(*) from cr_BAD";
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
             cn.Open();
             SqlDataReader dr = cmd.ExecuteReader();
@@ -681,7 +681,7 @@ namespace ZalviVel
             String s_comp;
             using SqlConnection cn = new SqlConnection(constring);
             String s_SQL = "";
-            s_SQL = String.Format("select count(*) from Product where ProductTypeCode='DRUG'");
+            s_SQL = "select count(*) from Product where ProductTypeCode='DRUG'";
             SqlCommand cmd = new SqlCommand(s_SQL, cn);
             cn.Open();
             SqlDataReader dr = cmd.ExecuteReader();
@@ -789,7 +789,6 @@ namespace ZalviVel
             }
             cmd.CommandText = s_SQL;
             dr = cmd.ExecuteReader();
-            COb = 0;
             while (dr.Read())
             {
                 s_id = String.Format("{0}", dr[0]);
@@ -801,7 +800,6 @@ namespace ZalviVel
                 // from the column order in INDNZPC, so the argument positions must stay in this
                 // order.
                 ls_drug.Add(new IdRZDN(int.Parse(s_id), s_name, s_zip, s_dat, s_numb));
-                COb += 1;
             }
             dr.Close();
             #endregion
@@ -845,7 +843,6 @@ namespace ZalviVel
                         "(select DocumentID from Document_IndicNozology where NozologyCode like @Code + '%')) order by RusName,ZipInfo";
             cmd.CommandText = s_SQL;
             dr = cmd.ExecuteReader();
-            COb = 0;
             while (dr.Read())
             {
                 s_id = String.Format("{0}", dr[0]);
@@ -854,7 +851,6 @@ namespace ZalviVel
                 s_dat = String.Format("{0}", dr[3]);
                 s_numb = String.Format("{0}", dr[4]);
                 ls_drug.Add(new IdRZDN(int.Parse(s_id), s_name, s_zip, s_dat, s_numb));
-                COb += 1;
             }
             dr.Close();
             #endregion

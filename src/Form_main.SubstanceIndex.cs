@@ -18,7 +18,7 @@ namespace ZalviVel
         public List<INDNZPC> All_Get_alf_drug_byName(int pin, int pld, string name)
         {
             int cntr;
-            String NID,NRName,Desc,reg,zip,Rname,alfa;
+            String NID,NRName,numb,dat,zip,comp,alfa;
 
             using SqlConnection cn = new SqlConnection(constring);
 
@@ -127,10 +127,10 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                reg = string.Format("{0}", dr[2]);
-                Desc = string.Format("{0}", dr[3]);
+                dat = string.Format("{0}", dr[2]);
+                numb = string.Format("{0}", dr[3]);
                 zip = string.Format("{0}", dr[4]);
-                Rname = string.Format("{0}", dr[5]);
+                comp = string.Format("{0}", dr[5]);
 
                 // The group key is the first character, upper-cased; a name of one character or
                 // empty is kept as is, so "a" stays lowercase and "" gives an empty key.
@@ -149,7 +149,7 @@ namespace ZalviVel
 
                 // Argument order matches the select columns except that RegistrationDate is passed
                 // before RegistrationNumber.
-                L.Add(new INDNZPC(int.Parse(NID), NRName,reg,Desc,zip,alfa,Rname));
+                L.Add(new INDNZPC(int.Parse(NID), NRName,dat,numb,zip,alfa,comp));
 
 
 
@@ -172,7 +172,7 @@ namespace ZalviVel
         public List<INDNZPC> All_Get_alf_drug_byName(string name)
         {
             int cntr;
-            String NID, NRName, Desc, reg, zip, Rname, alfa;
+            String NID, NRName, numb, dat, zip, comp, alfa;
 
             using SqlConnection cn = new SqlConnection(constring);
 
@@ -234,10 +234,10 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                reg = string.Format("{0}", dr[2]);
-                Desc = string.Format("{0}", dr[3]);
+                dat = string.Format("{0}", dr[2]);
+                numb = string.Format("{0}", dr[3]);
                 zip = string.Format("{0}", dr[4]);
-                Rname = string.Format("{0}", dr[5]);
+                comp = string.Format("{0}", dr[5]);
 
                 if (NRName.Length > 1)
                 {
@@ -251,7 +251,7 @@ namespace ZalviVel
                 }
 
 
-                L.Add(new INDNZPC(int.Parse(NID), NRName, reg, Desc, zip, alfa, Rname));
+                L.Add(new INDNZPC(int.Parse(NID), NRName, dat, numb, zip, alfa, comp));
 
 
 
@@ -274,7 +274,7 @@ namespace ZalviVel
         {
 
 
-            String NID, NRName, Desc, reg, zip, Rname, alfa;
+            String NID, NRName, numb, dat, zip, comp, alfa;
 
             using SqlConnection cn = new SqlConnection(constring);
 
@@ -309,10 +309,10 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                reg = string.Format("{0}", dr[2]);
-                Desc = string.Format("{0}", dr[3]);
+                dat = string.Format("{0}", dr[2]);
+                numb = string.Format("{0}", dr[3]);
                 zip = string.Format("{0}", dr[4]);
-                Rname = string.Format("{0}", dr[5]);
+                comp = string.Format("{0}", dr[5]);
 
                 if (NRName.Length > 1)
                 {
@@ -326,7 +326,7 @@ namespace ZalviVel
                 }
 
 
-                L.Add(new INDNZPC(int.Parse(NID), NRName, reg, Desc, zip, alfa, Rname));
+                L.Add(new INDNZPC(int.Parse(NID), NRName, dat, numb, zip, alfa, comp));
 
 
 
@@ -353,7 +353,7 @@ namespace ZalviVel
         public List<IREP> All_Get_alf_AV(int pin, int pld)
         {
             int cntr;
-            String NID,NRName,Desc,alfa;
+            String NID,NRName,ename,alfa;
             string com = "";
 
 
@@ -434,19 +434,19 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                Desc = string.Format("{0}", dr[2]);
+                ename = string.Format("{0}", dr[2]);
 
                 // Grouping uses the Latin name (column 2), matching the order by LatName.
-                if (Desc.Length > 1)
+                if (ename.Length > 1)
                 {
-                    alfa = Desc.Remove(1).ToUpper();
+                    alfa = ename.Remove(1).ToUpper();
                 }
                 else
                 {
-                    alfa = Desc;
+                    alfa = ename;
                 }
 
-                L.Add(new IREP(int.Parse(NID), NRName, Desc, alfa));
+                L.Add(new IREP(int.Parse(NID), NRName, ename, alfa));
 
 
 
@@ -465,7 +465,7 @@ namespace ZalviVel
         public List<IREP> All_Get_alf_AV(int pin)
         {
             int cntr;
-            String NID, NRName, Desc, alfa;
+            String NID, NRName, ename, alfa;
             string com = "";
 
 
@@ -530,18 +530,18 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                Desc = string.Format("{0}", dr[2]);
+                ename = string.Format("{0}", dr[2]);
 
-                if (Desc.Length > 1)
+                if (ename.Length > 1)
                 {
-                    alfa = Desc.Remove(1).ToUpper();
+                    alfa = ename.Remove(1).ToUpper();
                 }
                 else
                 {
-                    alfa = Desc;
+                    alfa = ename;
                 }
 
-                L.Add(new IREP(int.Parse(NID), NRName, Desc, alfa));
+                L.Add(new IREP(int.Parse(NID), NRName, ename, alfa));
 
 
 
@@ -561,7 +561,7 @@ namespace ZalviVel
         public List<IREP> Get_alf_MNN()
         {
             int cntr;
-            String NID, NRName, Desc, alfa;
+            String NID, NRName, ename, alfa;
             string com = "";
 
 
@@ -610,18 +610,18 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                Desc = string.Format("{0}", dr[2]);
+                ename = string.Format("{0}", dr[2]);
 
-                if (Desc.Length > 1)
+                if (ename.Length > 1)
                 {
-                    alfa = Desc.Remove(1).ToUpper();
+                    alfa = ename.Remove(1).ToUpper();
                 }
                 else
                 {
-                    alfa = Desc;
+                    alfa = ename;
                 }
 
-                L.Add(new IREP(int.Parse(NID), NRName, Desc, alfa));
+                L.Add(new IREP(int.Parse(NID), NRName, ename, alfa));
 
 
 
@@ -640,7 +640,7 @@ namespace ZalviVel
         public List<IREP> Get_alf_MNN_rus()
         {
             int cntr;
-            String NID, NRName, Desc, alfa;
+            String NID, NRName, ename, alfa;
             string com = "";
 
 
@@ -689,7 +689,7 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                Desc = string.Format("{0}", dr[2]);
+                ename = string.Format("{0}", dr[2]);
 
                 // Grouping uses the Russian name here, matching order by RusName.
                 if (NRName.Length > 1)
@@ -701,7 +701,7 @@ namespace ZalviVel
                     alfa = NRName;
                 }
 
-                L.Add(new IREP(int.Parse(NID), NRName, Desc, alfa));
+                L.Add(new IREP(int.Parse(NID), NRName, ename, alfa));
 
 
 
@@ -722,7 +722,7 @@ namespace ZalviVel
         public List<IREP> All_Get_alf_AV()
         {
             int cntr;
-            String NID, NRName, Desc, alfa;
+            String NID, NRName, ename, alfa;
             string com = "";
 
 
@@ -779,18 +779,18 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                Desc = string.Format("{0}", dr[2]);
+                ename = string.Format("{0}", dr[2]);
 
-                if (Desc.Length > 1)
+                if (ename.Length > 1)
                 {
-                    alfa = Desc.Remove(1).ToUpper();
+                    alfa = ename.Remove(1).ToUpper();
                 }
                 else
                 {
-                    alfa = Desc;
+                    alfa = ename;
                 }
 
-                L.Add(new IREP(int.Parse(NID), NRName, Desc, alfa));
+                L.Add(new IREP(int.Parse(NID), NRName, ename, alfa));
 
 
 
@@ -811,7 +811,7 @@ namespace ZalviVel
         public List<IREP> All_Get_alf_AV_byName(int pin, int pld, string name)
         {
             int cntr;
-            String NID, NRName, Desc, alfa;
+            String NID, NRName, ename, alfa;
 
             using SqlConnection cn = new SqlConnection(constring);
 
@@ -895,18 +895,18 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                Desc = string.Format("{0}", dr[2]);
+                ename = string.Format("{0}", dr[2]);
 
-                if (Desc.Length > 1)
+                if (ename.Length > 1)
                 {
-                    alfa = Desc.Remove(1).ToUpper();
+                    alfa = ename.Remove(1).ToUpper();
                 }
                 else
                 {
-                    alfa = Desc;
+                    alfa = ename;
                 }
 
-                L.Add(new IREP(int.Parse(NID), NRName, Desc, alfa));
+                L.Add(new IREP(int.Parse(NID), NRName, ename, alfa));
 
 
 
@@ -925,7 +925,7 @@ namespace ZalviVel
         public List<IREP> All_Get_alf_AV_rus(int pin, int pld)
         {
             int cntr;
-            String NID, NRName, Desc, alfa;
+            String NID, NRName, ename, alfa;
 
             using SqlConnection cn = new SqlConnection(constring);
 
@@ -1003,7 +1003,7 @@ namespace ZalviVel
 
                 NID = string.Format("{0}", dr[0]);
                 NRName = string.Format("{0}", dr[1]);
-                Desc = string.Format("{0}", dr[2]);
+                ename = string.Format("{0}", dr[2]);
 
                 if (NRName.Length > 1)
                 {
@@ -1016,7 +1016,7 @@ namespace ZalviVel
                     alfa = NRName;
                 }
 
-                L.Add(new IREP(int.Parse(NID), NRName, Desc, alfa));
+                L.Add(new IREP(int.Parse(NID), NRName, ename, alfa));
 
 
 
@@ -1125,7 +1125,7 @@ namespace ZalviVel
                 // The flag is raised before the tree is filled, so an exception during filling
                 // leaves a partial tree that will not be rebuilt.
                 this.flg_alf_AV = true;
-                String NID, NRName, Desc, alfa;
+                String NID, NRName, ename, alfa;
 
 
                 // L_AV is rebuilt from alfList so the grouping loop can remove matched entries
@@ -1137,10 +1137,10 @@ namespace ZalviVel
 
                     NID = alfList[n].ID.ToString();
                     NRName = alfList[n].RNAME;
-                    Desc = alfList[n].ENAME;
+                    ename = alfList[n].ENAME;
                     alfa = alfList[n].PARENTCODE;
 
-                    L_AV.Add(new IREP(int.Parse(NID), NRName, Desc, alfa));
+                    L_AV.Add(new IREP(int.Parse(NID), NRName, ename, alfa));
 
 
 

@@ -147,8 +147,8 @@ namespace ZalviVel
                 }
 
 
-                // Argument order matches the select columns except that RegistrationDate is passed
-                // before RegistrationNumber.
+                // Argument order matches the select columns except that the group key is passed
+                // before the company.
                 L.Add(new INDNZPC(int.Parse(NID), NRName,dat,numb,zip,alfa,comp));
 
 

@@ -119,7 +119,7 @@ namespace ZalviVel
                 }
                 flg_alf_comp = true;
                 PAC_tV.Nodes.Clear();
-                string s1, s3, s4, s5;
+                string sid, name, country, alfa;
                 int i1;
                 TreeNode tn1;
                 Tag_comp tg;
@@ -133,13 +133,13 @@ namespace ZalviVel
                 //  1. Заполняем весь список
                 for (i1 = 0; i1 < Lm.Count; i1++)
                 {
-                    s1 = Lm[i1].ID.ToString();
-                    s3 = Lm[i1].NAME;
-                    s4 = Lm[i1].COUNTRY;
-                    s5 = Lm[i1].PARENTCODE;
+                    sid = Lm[i1].ID.ToString();
+                    name = Lm[i1].NAME;
+                    country = Lm[i1].COUNTRY;
+                    alfa = Lm[i1].PARENTCODE;
                     // L_comp is added to and never cleared here. The flag keeps this block to one
                     // run, so the list starts from whatever it held before.
-                    L_comp.Add(new INPC(int.Parse(s1), s3, s4, s5));
+                    L_comp.Add(new INPC(int.Parse(sid), name, country, alfa));
                 }
                 //  2. Заполняем Алфавитный указатель производителей
                 List<INPC> MW;
@@ -206,7 +206,7 @@ namespace ZalviVel
         public List<INPC> All_Get_alf_comp(int pin, int pld)
         {
             int i;
-            string s1, s3, s4, s5, s6;
+            string sid, name, country, prop, alfa;
             string Com = "select count(*) from Company";
             using SqlConnection Con = new SqlConnection(constring);
             // For any pld other than 0 or 1 the default query text is kept, so all companies are
@@ -221,8 +221,8 @@ namespace ZalviVel
             i = 0;
             if (Rd.Read())
             {
-                s1 = string.Format("{0}", Rd[0]);
-                i = int.Parse(s1);
+                sid = string.Format("{0}", Rd[0]);
+                i = int.Parse(sid);
                 // Rd is closed only when a row was read. A count query always returns one row, so
                 // the second ExecuteReader on the same connection does not fail.
                 Rd.Close();
@@ -236,19 +236,19 @@ namespace ZalviVel
             Rd = Cd.ExecuteReader();
             while (Rd.Read())
             {
-                s1 = string.Format("{0}", Rd[0]);
-                s3 = string.Format("{0}", Rd[1]);
-                s4 = string.Format("{0}", Rd[2]);
-                s5 = string.Format("{0}", Rd[3]);
+                sid = string.Format("{0}", Rd[0]);
+                name = string.Format("{0}", Rd[1]);
+                country = string.Format("{0}", Rd[2]);
+                prop = string.Format("{0}", Rd[3]);
                 // The index key is the first char upper-cased. Names of length 0 or 1 are used as
                 // they are, so an empty name gives an empty key and lands in [Другие].
-                if (s3.Length>1)
-                    s6 = s3.Remove(1).ToUpper();
+                if (name.Length>1)
+                    alfa = name.Remove(1).ToUpper();
                 else
-                    s6 = s3;
+                    alfa = name;
                 // The shown name is LocalName plus a space plus Property. The grouping key still
                 // comes from LocalName only.
-                Lm.Add(new INPC(int.Parse(s1), s3 + " " + s5, s4, s6));
+                Lm.Add(new INPC(int.Parse(sid), name + " " + prop, country, alfa));
             }
             Rd.Close();
             return Lm;
@@ -263,7 +263,7 @@ namespace ZalviVel
         public List<INPC> All_Get_alf_comp()
         {
             int i;
-            string s1, s3, s4, s5, s6, Com;
+            string sid, name, country, prop, alfa, Com;
             using SqlConnection Con = new SqlConnection(constring);
             Com = @"select count(*) from Company where CompanyID IN
 (select CompanyID from Product_Company where ItsMainCompany=1 and ProductID IN
@@ -274,8 +274,8 @@ namespace ZalviVel
             i = 0;
             if (Rd.Read())
             {
-                s1 = string.Format("{0}", Rd[0]);
-                i = int.Parse(s1);
+                sid = string.Format("{0}", Rd[0]);
+                i = int.Parse(sid);
             }
             Rd.Close();
             if (i == 0) return null;
@@ -290,15 +290,15 @@ order by Company.LocalName";
             Rd = Cd.ExecuteReader();
             while (Rd.Read())
             {
-                s1 = string.Format("{0}", Rd[0]);
-                s3 = string.Format("{0}", Rd[1]);
-                s4 = string.Format("{0}", Rd[2]);
-                s5 = string.Format("{0}", Rd[3]);
-                if (s3.Length > 1)
-                    s6 = s3.Remove(1).ToUpper();
+                sid = string.Format("{0}", Rd[0]);
+                name = string.Format("{0}", Rd[1]);
+                country = string.Format("{0}", Rd[2]);
+                prop = string.Format("{0}", Rd[3]);
+                if (name.Length > 1)
+                    alfa = name.Remove(1).ToUpper();
                 else
-                    s6 = s3;
-                Lm.Add(new INPC(int.Parse(s1), s3 + " " + s5, s4, s6));
+                    alfa = name;
+                Lm.Add(new INPC(int.Parse(sid), name + " " + prop, country, alfa));
             }
             Rd.Close();
             return Lm;
@@ -399,7 +399,7 @@ order by Company.LocalName";
                 }
                 flg_alf_drug_new = true;
                 PAND_tV.Nodes.Clear();
-                string s1, s3, s4, s5, s6, s7, s8;
+                string sid, name, dat, numb, zip, alfa, comp;
                 int i1;
                 TreeNode tn1;
                 Tagg tg;
@@ -414,14 +414,14 @@ order by Company.LocalName";
                 L_drug_new.Clear();
                 for (i1 = 0; i1 < Lm.Count; i1++)
                 {
-                    s1 = Lm[i1].ID.ToString();
-                    s3 = Lm[i1].NAME;
-                    s4 = Lm[i1].DAT;
-                    s5 = Lm[i1].NUMB;
-                    s6 = Lm[i1].ZIP;
-                    s7 = Lm[i1].PARENTCODE;
-                    s8 = Lm[i1].COMP;
-                    L_drug_new.Add(new INDNZPC(int.Parse(s1), s3, s4, s5, s6, s7, s8));
+                    sid = Lm[i1].ID.ToString();
+                    name = Lm[i1].NAME;
+                    dat = Lm[i1].DAT;
+                    numb = Lm[i1].NUMB;
+                    zip = Lm[i1].ZIP;
+                    alfa = Lm[i1].PARENTCODE;
+                    comp = Lm[i1].COMP;
+                    L_drug_new.Add(new INDNZPC(int.Parse(sid), name, dat, numb, zip, alfa, comp));
                 }
                 //  2. Заполняем Алфавитный указатель препаратов (new)
                 List<INDNZPC> MW;

@@ -9,7 +9,7 @@ using ZalviVel.All;
 
 namespace ZalviVel
 {
-   #region ОПИСАНИЕ ОБРАБОТЧИКОВ СОБЫТИЙ(Часть 1)
+   #region ОПИСАНИЕ ОБРАБОТЧИКОВ СОБЫТИЙ
    // обработчик события TSMI_alf_Pntr_new_drug_Click - Алфавитный указатель препаратов (new)
    // обработчик события TSMI_Alf_Pntr_comp_Click - Алфавитный указатель компаний
    // обработчик события TSMI_help_install_Click
@@ -255,7 +255,7 @@ namespace ZalviVel
         }
         #endregion
 
-        #region РАБОТА С ОСНОВНОЙ СТРУКТУРОЙ - РАССЫЛКОЙ ПРЕПАРАТОВ (ПРОДОЛЖЕНИЕ)
+        #region РАБОТА С ОСНОВНОЙ СТРУКТУРОЙ - РАССЫЛКОЙ ПРЕПАРАТОВ
         /// <summary>
         /// Lists the main makers of products of type DRUG or GOME in the same INPC shape as the
         /// overload above: name plus property, country, and the first letter as the key.
@@ -306,7 +306,7 @@ order by Company.LocalName";
         #endregion
 
 
-        #region TSMI_alf_Pntr_drug_new - обработчик события Алфавитный указатель препаратов (new)
+        #region TSMI_alf_Pntr_new_drug_Click - обработчик события Алфавитный указатель препаратов (new)
         /// <summary>
         /// Same letter grouping as the company index, applied to drugs with new descriptions and
         /// run once per flg_alf_drug_new. An empty list is not rejected the way the company index
@@ -473,7 +473,7 @@ order by Company.LocalName";
                 }
             }
         }
-        #endregion TSMI_alf_Pntr_drug_new
+        #endregion TSMI_alf_Pntr_new_drug_Click
 
         #region TSMI_help_install_Click - обработчик события Встроенная помощь - Инструкция по установке программы
 

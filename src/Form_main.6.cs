@@ -726,7 +726,7 @@ namespace ZalviVel
             PAC_gB.Width = PAC_Panel_find.Width - 10;
         }
 
-        private void PAС_SC_Panel_Comp_Resize(object sender, System.EventArgs e)
+        private void PAC_SC_Panel_Comp_Resize(object sender, System.EventArgs e)
         {
             PAC_dGV_Comp.Width = PAС_SC_Panel_Comp.Width - 10;
             if (PAС_SC_Panel_Comp.Height > 0) PAC_dGV_Comp.Height = PAС_SC_Panel_Comp.Height - 35;

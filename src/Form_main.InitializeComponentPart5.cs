@@ -227,7 +227,7 @@ namespace ZalviVel {
   PAС_SC_Panel_Comp.Size = new Size(27, 25);
   PAС_SC_Panel_Comp.TabIndex = 33;
   PAС_SC_Panel_Comp.Visible = false;
-  PAС_SC_Panel_Comp.Resize += PAС_SC_Panel_Comp_Resize;
+  PAС_SC_Panel_Comp.Resize += PAC_SC_Panel_Comp_Resize;
   // 
   // PAC_dGV_Comp
   // 

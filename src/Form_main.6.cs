@@ -193,7 +193,7 @@ namespace ZalviVel
 
         private void PAD_but_find_Click(object sender, System.EventArgs e)
         {
-            string search_name, search_eng;
+            string search_name, comp;
             int t1;
             string[] boder = new string[5];
             Cursor.Current = Cursors.WaitCursor;
@@ -258,8 +258,8 @@ namespace ZalviVel
                         // The manufacturer name is read separately for each product. A failure
                         // here shows a message for that row, leaves the manufacturer cell empty,
                         // and continues with the next row.
-                        search_eng = Sho.fun.Comp_Get_CName_byPrId(constring, pid1[t1]);
-                        boder[4] = Sho.fun.html_to_str(search_eng);
+                        comp = Sho.fun.Comp_Get_CName_byPrId(constring, pid1[t1]);
+                        boder[4] = Sho.fun.html_to_str(comp);
                     }
                     catch
                     {
@@ -396,7 +396,7 @@ namespace ZalviVel
             int t1, index;
             List<Mol.IdRDNZC> list;
             string[] boder = new string[5];
-            string search_eng;
+            string comp;
             if (PAM_dGV_AV.SelectedRows.Count == 0) return;
             index = PAM_dGV_AV.SelectedRows[0].Index;
             Cursor.Current = Cursors.WaitCursor;
@@ -444,8 +444,8 @@ namespace ZalviVel
                     boder[3] = numb2[t1] + " " + date2[t1];
                     try
                     {
-                        search_eng = Sho.fun.Comp_Get_CName_byPrId(constring, pid2[t1]);
-                        boder[4] = Sho.fun.html_to_str(search_eng);
+                        comp = Sho.fun.Comp_Get_CName_byPrId(constring, pid2[t1]);
+                        boder[4] = Sho.fun.html_to_str(comp);
                     }
                     catch
                     {
@@ -738,7 +738,7 @@ namespace ZalviVel
             int t1, index;
             List<Comp.IdRZDN> list;
             string[] boder = new string[5];
-            string search_eng;
+            string comp;
             if (PAC_dGV_Comp.SelectedRows.Count == 0) return;
             index = PAC_dGV_Comp.SelectedRows[0].Index;
             Cursor.Current = Cursors.WaitCursor;
@@ -782,8 +782,8 @@ namespace ZalviVel
                     boder[3] = numb3[t1] + " " + date3[t1];
                     try
                     {                       
-                        search_eng = Sho.fun.Comp_Get_CName_byPrId(constring, pid3[t1]);
-                        boder[4] = Sho.fun.html_to_str(search_eng);
+                        comp = Sho.fun.Comp_Get_CName_byPrId(constring, pid3[t1]);
+                        boder[4] = Sho.fun.html_to_str(comp);
                     }
                     catch
                     {
@@ -835,7 +835,7 @@ namespace ZalviVel
 
         private void PAND_but_find_Click(object sender, System.EventArgs e)
         {
-            string search_name, search_eng;
+            string search_name, comp;
             int t1;
             string[] boder = new string[5];
             Cursor.Current = Cursors.WaitCursor;
@@ -891,8 +891,8 @@ namespace ZalviVel
                     //запрос режима Comp для названия производителя
                     try
                     {
-                        search_eng = Sho.fun.Comp_Get_CName_byPrId(constring, pidn[t1]);
-                        boder[4] = Sho.fun.html_to_str(search_eng);
+                        comp = Sho.fun.Comp_Get_CName_byPrId(constring, pidn[t1]);
+                        boder[4] = Sho.fun.html_to_str(comp);
                     }
                     catch
                     {

@@ -20,7 +20,7 @@ namespace ZalviVel
         {
             int iblist;
             string edi, edi_ref;
-            string[] boder = new string[4];
+            string[] row = new string[4];
 
             // The check needs both lists non-empty, the patient's conditions and the prescribed
             // products. If either is empty, no query runs and the "no data" message is shown
@@ -147,17 +147,17 @@ namespace ZalviVel
                                     // own produces no row.
                                     if (edi != "")
                                     {
-                                        boder[0] = Pers_List_Health[i].NAME;
+                                        row[0] = Pers_List_Health[i].NAME;
                                         // The product name and the interaction class name go into
                                         // one cell, with the class on a new line in braces.
-                                        boder[1] = Sho.fun.html_to_str(Pers_List_Health_GDDB[j].PROD.NAME)
+                                        row[1] = Sho.fun.html_to_str(Pers_List_Health_GDDB[j].PROD.NAME)
                                                     + "\n {" + del_tegi(Pers_List_Health_GDDB[j].GMOL[m].CLA[l].NAME) + "}";
-                                        boder[2] = edi;
-                                        boder[3] = edi_ref;
+                                        row[2] = edi;
+                                        row[3] = edi_ref;
    
                                         // Rows.Add copies the values into new cells, so the same
-                                        // boder array can be refilled for the next row.
-                                        dgvrc.Add(boder);
+                                        // row array can be refilled for the next row.
+                                        dgvrc.Add(row);
                                     }
                                 }
                                 objdr2.Close();
@@ -195,7 +195,7 @@ namespace ZalviVel
         {
             string search_name, comp;
             int t1;
-            string[] boder = new string[5];
+            string[] row = new string[5];
             Cursor.Current = Cursors.WaitCursor;
             search_name = PAD_tB_name.Text;
             // On an empty query a prompt is written into the box in red and timer1 is started. The
@@ -246,11 +246,11 @@ namespace ZalviVel
                    
                     // The first column is a 1-based row number, for example the third product
                     // shows as 3.
-                    boder[0] = (t1 + 1).ToString();
-                    boder[1] = Sho.fun.html_to_str(name1[t1]);
-                    boder[2] = Sho.fun.html_to_str(zip1[t1]);
+                    row[0] = (t1 + 1).ToString();
+                    row[1] = Sho.fun.html_to_str(name1[t1]);
+                    row[2] = Sho.fun.html_to_str(zip1[t1]);
                     // The registration number and date share one column, separated by a space.
-                    boder[3] = numb1[t1] + " " + date1[t1];
+                    row[3] = numb1[t1] + " " + date1[t1];
                    
                     //запрос режима Comp для названия производителя
                     try
@@ -259,15 +259,15 @@ namespace ZalviVel
                         // here shows a message for that row, leaves the manufacturer cell empty,
                         // and continues with the next row.
                         comp = Sho.fun.Comp_Get_CName_byPrId(constring, pid1[t1]);
-                        boder[4] = Sho.fun.html_to_str(comp);
+                        row[4] = Sho.fun.html_to_str(comp);
                     }
                     catch
                     {
                         MessageBox.Show("Ошибка чтения из базы данных. Таблица Comp.");
-                        boder[4] = "";
+                        row[4] = "";
                     }
                     
-                    dgvrc.Add(boder);
+                    dgvrc.Add(row);
                 }
             }
             Cursor.Current = Cursors.Default;
@@ -332,7 +332,7 @@ namespace ZalviVel
         {
             string text_search;
             int t1;
-            string[] boder = new string[3];
+            string[] row = new string[3];
             Cursor.Current = Cursors.WaitCursor;
 
             text_search = PAM_tB_name.Text;       // строка поиска
@@ -377,8 +377,8 @@ namespace ZalviVel
                     mol_rusname[t1] = list[t1].RName;
                     mol_engname[t1] = list[t1].EName;
 
-                    boder[0] = (t1 + 1).ToString(); boder[1] = mol_rusname[t1]; boder[2] = mol_engname[t1];
-                    dgvrc.Add(boder);  
+                    row[0] = (t1 + 1).ToString(); row[1] = mol_rusname[t1]; row[2] = mol_engname[t1];
+                    dgvrc.Add(row);  
                 }
             }
             Cursor.Current = Cursors.Default;    
@@ -395,7 +395,7 @@ namespace ZalviVel
         {
             int t1, index;
             List<Mol.IdRDNZC> list;
-            string[] boder = new string[5];
+            string[] row = new string[5];
             string comp;
             if (PAM_dGV_AV.SelectedRows.Count == 0) return;
             index = PAM_dGV_AV.SelectedRows[0].Index;
@@ -438,22 +438,22 @@ namespace ZalviVel
                     pid2[t1] = list[t1].PId; name2[t1] = list[t1].RNAME; date2[t1] = list[t1].DATE;
                     numb2[t1] = list[t1].NUMBER; zip2[t1] = list[t1].ZIP;
 
-                    boder[0] = (t1 + 1).ToString();
-                    boder[1] = Sho.fun.html_to_str(name2[t1]);
-                    boder[2] = Sho.fun.html_to_str(zip2[t1]);
-                    boder[3] = numb2[t1] + " " + date2[t1];
+                    row[0] = (t1 + 1).ToString();
+                    row[1] = Sho.fun.html_to_str(name2[t1]);
+                    row[2] = Sho.fun.html_to_str(zip2[t1]);
+                    row[3] = numb2[t1] + " " + date2[t1];
                     try
                     {
                         comp = Sho.fun.Comp_Get_CName_byPrId(constring, pid2[t1]);
-                        boder[4] = Sho.fun.html_to_str(comp);
+                        row[4] = Sho.fun.html_to_str(comp);
                     }
                     catch
                     {
                         MessageBox.Show("Ошибка чтения из базы данных. Таблица Comp.");
-                        boder[4] = "";
+                        row[4] = "";
                     }
 
-                    dgvrc.Add(boder);  
+                    dgvrc.Add(row);  
                 }
             }
             Cursor.Current = Cursors.Default;
@@ -494,7 +494,7 @@ namespace ZalviVel
 
         private void PAM_tV_DoubleClick(object sender, System.EventArgs e)
         {
-            string[] boder = new string[5];
+            string[] row = new string[5];
 
             if (PAM_tV.SelectedNode == null) return;
             // The search-result grid is collapsed, so the drug list fills the split view.
@@ -540,23 +540,23 @@ namespace ZalviVel
                     pid2[t1] = list[t1].PId; name2[t1] = list[t1].RNAME; date2[t1] = list[t1].DATE;
                     numb2[t1] = list[t1].NUMBER; zip2[t1] = list[t1].ZIP;
                      
-                    boder[0] = (t1 + 1).ToString();
-                    boder[1] = Sho.fun.html_to_str(name2[t1]);
-                    boder[2] = Sho.fun.html_to_str(zip2[t1]);
-                    boder[3] = numb2[t1] + " " + date2[t1];
+                    row[0] = (t1 + 1).ToString();
+                    row[1] = Sho.fun.html_to_str(name2[t1]);
+                    row[2] = Sho.fun.html_to_str(zip2[t1]);
+                    row[3] = numb2[t1] + " " + date2[t1];
                     try
                     {
                         // The manufacturer name is written straight into the cell and then
                         // converted in place. On failure the cell is set to empty.
-                        boder[4] = Sho.fun.Comp_Get_CName_byPrId(constring, pid2[t1]);
-                        boder[4] = Sho.fun.html_to_str(boder[4]);
+                        row[4] = Sho.fun.Comp_Get_CName_byPrId(constring, pid2[t1]);
+                        row[4] = Sho.fun.html_to_str(row[4]);
                     }
                     catch
                     {
                         MessageBox.Show("Ошибка чтения из базы данных. Таблица Comp.");
-                        boder[4] = "";
+                        row[4] = "";
                     }
-                    dgvrc.Add(boder);  
+                    dgvrc.Add(row);  
                 }
             }
             Cursor.Current = Cursors.Default;
@@ -572,7 +572,7 @@ namespace ZalviVel
 
         private void PAC_tV_DoubleClick(object sender, System.EventArgs e)
         {
-            string[] boder = new string[5];
+            string[] row = new string[5];
 
             if (PAC_tV.SelectedNode == null) return;
             PAC_SC1.Panel2Collapsed = false;
@@ -621,21 +621,21 @@ namespace ZalviVel
                     pid3[t1] = list[t1].Id; name3[t1] = list[t1].RName; date3[t1] = list[t1].DATE;
                     numb3[t1] = list[t1].NUMBER; zip3[t1] = list[t1].zip;
                     
-                    boder[0] = (t1 + 1).ToString();
-                    boder[1] = Sho.fun.html_to_str(name3[t1]);
-                    boder[2] = Sho.fun.html_to_str(zip3[t1]);
-                    boder[3] = numb3[t1] + " " + date3[t1];
+                    row[0] = (t1 + 1).ToString();
+                    row[1] = Sho.fun.html_to_str(name3[t1]);
+                    row[2] = Sho.fun.html_to_str(zip3[t1]);
+                    row[3] = numb3[t1] + " " + date3[t1];
                     try
                     {                    
-                        boder[4] = Sho.fun.Comp_Get_CName_byPrId(constring, pid3[t1]);
-                        boder[4] = Sho.fun.html_to_str(boder[4]);
+                        row[4] = Sho.fun.Comp_Get_CName_byPrId(constring, pid3[t1]);
+                        row[4] = Sho.fun.html_to_str(row[4]);
                     }
                     catch
                     {
                         MessageBox.Show("Ошибка чтения из базы данных. Таблица Comp.");
-                        boder[4] = "";
+                        row[4] = "";
                     }                    
-                    dgvrc.Add(boder);  
+                    dgvrc.Add(row);  
                 }
             }
             Cursor.Current = Cursors.Default;
@@ -668,7 +668,7 @@ namespace ZalviVel
         {
             string search_name;
             int t1;
-            string[] boder = new string[3];
+            string[] row = new string[3];
 
             search_name = PAC_tB_name.Text;
             if (search_name == "")
@@ -713,9 +713,9 @@ namespace ZalviVel
                 {
                     compid[t1] = list[t1].Id; comp_name[t1] = list[t1].NAME;
                     
-                    boder[0] = (t1 + 1).ToString();
-                    boder[1] = comp_name[t1];
-                    dgvrc.Add(boder);  
+                    row[0] = (t1 + 1).ToString();
+                    row[1] = comp_name[t1];
+                    dgvrc.Add(row);  
                 }
             }
             Cursor.Current = Cursors.Default;
@@ -737,7 +737,7 @@ namespace ZalviVel
         {
             int t1, index;
             List<Comp.IdRZDN> list;
-            string[] boder = new string[5];
+            string[] row = new string[5];
             string comp;
             if (PAC_dGV_Comp.SelectedRows.Count == 0) return;
             index = PAC_dGV_Comp.SelectedRows[0].Index;
@@ -776,22 +776,22 @@ namespace ZalviVel
                     pid3[t1] = list[t1].Id; name3[t1] = list[t1].RName; date3[t1] = list[t1].DATE;
                     numb3[t1] = list[t1].NUMBER; zip3[t1] = list[t1].zip;
                     
-                    boder[0] = (t1 + 1).ToString();
-                    boder[1] = Sho.fun.html_to_str(name3[t1]);
-                    boder[2] = Sho.fun.html_to_str(zip3[t1]);
-                    boder[3] = numb3[t1] + " " + date3[t1];
+                    row[0] = (t1 + 1).ToString();
+                    row[1] = Sho.fun.html_to_str(name3[t1]);
+                    row[2] = Sho.fun.html_to_str(zip3[t1]);
+                    row[3] = numb3[t1] + " " + date3[t1];
                     try
                     {                       
                         comp = Sho.fun.Comp_Get_CName_byPrId(constring, pid3[t1]);
-                        boder[4] = Sho.fun.html_to_str(comp);
+                        row[4] = Sho.fun.html_to_str(comp);
                     }
                     catch
                     {
                         MessageBox.Show("Ошибка чтения из базы данных. Таблица Comp.");
-                        boder[4] = "";
+                        row[4] = "";
                     }
                     
-                    dgvrc.Add(boder);  
+                    dgvrc.Add(row);  
                 }
             }
             Cursor.Current = Cursors.Default;
@@ -837,7 +837,7 @@ namespace ZalviVel
         {
             string search_name, comp;
             int t1;
-            string[] boder = new string[5];
+            string[] row = new string[5];
             Cursor.Current = Cursors.WaitCursor;
             search_name = PAND_tB_name.Text;
             if (search_name == "")
@@ -883,24 +883,24 @@ namespace ZalviVel
                     pidn[t1] = list[t1].PrId; namen[t1] = list[t1].RName; daten[t1] = list[t1].DATE;
                     numbn[t1] = list[t1].NUMBER; zipn[t1] = list[t1].ZIP;
 
-                    boder[0] = (t1 + 1).ToString();
-                    boder[1] = Sho.fun.html_to_str(namen[t1]);
-                    boder[2] = Sho.fun.html_to_str(zipn[t1]);
-                    boder[3] = numbn[t1] + " " + daten[t1];
+                    row[0] = (t1 + 1).ToString();
+                    row[1] = Sho.fun.html_to_str(namen[t1]);
+                    row[2] = Sho.fun.html_to_str(zipn[t1]);
+                    row[3] = numbn[t1] + " " + daten[t1];
 
                     //запрос режима Comp для названия производителя
                     try
                     {
                         comp = Sho.fun.Comp_Get_CName_byPrId(constring, pidn[t1]);
-                        boder[4] = Sho.fun.html_to_str(comp);
+                        row[4] = Sho.fun.html_to_str(comp);
                     }
                     catch
                     {
                         MessageBox.Show("Ошибка чтения из базы данных. Таблица Comp.");
-                        boder[4] = "";
+                        row[4] = "";
                     }
 
-                    dgvrc.Add(boder);
+                    dgvrc.Add(row);
                 }
             }
             Cursor.Current = Cursors.Default;

@@ -505,11 +505,10 @@ namespace ZalviVel
             // anything.
             Tag_AV tag2 = (Tag_AV)PAM_tV.SelectedNode.Tag;
             if (tag2.FLG == false) return;
-            int tpid = tag2.ID;
             List<Mol.IdRDNZC> list;
             try
             {
-                list = Mol_Get_PIdRDNZC_byMolID(tpid);
+                list = Mol_Get_PIdRDNZC_byMolID(tag2.ID);
             }
             catch
             {
@@ -583,12 +582,11 @@ namespace ZalviVel
             // Nodes of this tree carry a Tag_comp. Only nodes with FLG set load drugs.
             Tag_comp tag3 = (Tag_comp)PAC_tV.SelectedNode.Tag;
             if (tag3.FLG == false) return;
-            int tpid = tag3.ID;
             List<Comp.IdRZDN> list;
             
             try
             {
-                list = Comp_Get_PIdRZDN_byCompID(tpid);
+                list = Comp_Get_PIdRZDN_byCompID(tag3.ID);
             }
             catch
             {

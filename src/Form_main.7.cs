@@ -60,10 +60,10 @@ namespace ZalviVel
             // another type throws here.
             var atx = (ATX)PATC_tV.SelectedNode.Tag;
 
-            string rzdn = atx.CODE;
+            string code = atx.CODE;
             // Codes shorter than 5 characters are not searched, so a double-click on those nodes
             // does nothing.
-            if (rzdn.Length < 5)
+            if (code.Length < 5)
                 return;
 
             var name = atx.NAME;
@@ -75,7 +75,7 @@ namespace ZalviVel
             List<Atx.IdRZDN> lid;
             try
             {
-                lid = Atx_Get_ATC_PIdRZDN_byCode(rzdn, use_PLD);
+                lid = Atx_Get_ATC_PIdRZDN_byCode(code, use_PLD);
             }
             catch
             {
@@ -85,7 +85,7 @@ namespace ZalviVel
             List<Mol.DRE> ldr;
             try
             {
-                ldr = Mol_Get_DRE_byCode(rzdn);
+                ldr = Mol_Get_DRE_byCode(code);
             }
             catch
             {
@@ -417,10 +417,10 @@ namespace ZalviVel
 
             // The queries use NOZCODE. CODE is used only for the length test below.
             var noz = mkb.NOZCODE;
-            var rzdn = mkb.CODE;
+            var code = mkb.CODE;
             // The rule here is the opposite of the ATC tree: codes longer than 5 characters are
             // skipped, and shorter ones are searched.
-            if (rzdn.Length > 5)
+            if (code.Length > 5)
                 return;
 
             var name = mkb.NAME;
@@ -607,9 +607,8 @@ namespace ZalviVel
                 return;
             }
             // The length is checked on the raw text, including any spaces the user typed.
-            var noz = code;
             // Typed codes longer than 5 characters are ignored silently, with no message.
-            if (noz.Length > 5)
+            if (code.Length > 5)
                 return;
 
             Cursor.Current = Cursors.WaitCursor;
@@ -756,9 +755,9 @@ namespace ZalviVel
             // The ID is turned into text here and parsed back with int.Parse for each query below.
             // A parse failure would land in those catch blocks and show the database-read message.
             var id = cfg.ID + "";
-            var rzdn = cfg.CODE;
+            var code = cfg.CODE;
             // Nodes whose code is shorter than 5 characters are not searched.
-            if (rzdn.Length < 5)
+            if (code.Length < 5)
                 return;
             var name = cfg.NAME;
 
@@ -943,9 +942,8 @@ namespace ZalviVel
                 timer1.Enabled = true;
                 return;
             }
-            var rzdn = code;
             // Fragments shorter than 2 characters are ignored without a message.
-            if (rzdn.Length < 2)
+            if (code.Length < 2)
                 return;
 
             Cursor.Current = Cursors.WaitCursor;

@@ -66,7 +66,6 @@ namespace ZalviVel
             if (code.Length < 5)
                 return;
 
-            var name = atx.NAME;
             Cursor.Current = Cursors.WaitCursor;
 
             
@@ -423,7 +422,6 @@ namespace ZalviVel
             if (code.Length > 5)
                 return;
 
-            var name = mkb.NAME;
             Cursor.Current = Cursors.WaitCursor;
             
             // Both queries finish before the grids change. A failure shows a message and leaves
@@ -759,7 +757,6 @@ namespace ZalviVel
             // Nodes whose code is shorter than 5 characters are not searched.
             if (code.Length < 5)
                 return;
-            var name = cfg.NAME;
 
             Cursor.Current = Cursors.WaitCursor;
 

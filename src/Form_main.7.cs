@@ -750,9 +750,6 @@ namespace ZalviVel
         {
             var cfg = (CFG)PKFU_tV.SelectedNode.Tag;
 
-            // The ID is turned into text here and parsed back with int.Parse for each query below.
-            // A parse failure would land in those catch blocks and show the database-read message.
-            var id = cfg.ID + "";
             var code = cfg.CODE;
             // Nodes whose code is shorter than 5 characters are not searched.
             if (code.Length < 5)
@@ -767,7 +764,7 @@ namespace ZalviVel
             List<Cfg.IdRZDN> lid;
             try
             {
-                lid = Cfg_Get_CFG_PIdRZDN_byPID(int.Parse(id), use_PLD);
+                lid = Cfg_Get_CFG_PIdRZDN_byPID(cfg.ID, use_PLD);
             }
             catch
             {
@@ -777,7 +774,7 @@ namespace ZalviVel
             List<Mol.DRE> ldr;
             try
             {
-                ldr = Mol_Get_DRE_byCFGID(int.Parse(id));
+                ldr = Mol_Get_DRE_byCFGID(cfg.ID);
             }
             catch
             {

@@ -5,7 +5,6 @@ namespace ZalviVel
 {
     public partial class Form_main : Form
     {
-        //-----------------------------//
         public class ATX //АТХ
         {
             private string Code;

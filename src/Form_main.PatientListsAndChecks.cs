@@ -7,8 +7,8 @@ namespace ZalviVel
 {
     /// <summary>
     /// Сервисы: the three patient lists (prescriptions, allergy anamnesis, comorbidities) and the
-    /// duplication and cross-allergy checks; the interaction and comorbidity checks are in 5.cs
-    /// and 6.cs.
+    /// duplication and cross-allergy checks; the interaction and comorbidity checks are
+    /// tSB_p181_Click and tSB_pHD_Click.
     /// </summary>
     public partial class Form_main
     {

@@ -75,7 +75,7 @@ namespace ZalviVel
             // A collapsed or minimised panel reports a height of zero or less, so a fixed 150 is
             // used instead of a negative height.
             if (panel_Bad_SC1.Panel2.Height <= 0) { panel_Bad_DGV.Height = 150; return; }
-            // Panel2 is 200 high, so the grid is 165.
+            // A Panel2 200 high, for example, gives a grid 165 high.
             panel_Bad_DGV.Height = panel_Bad_SC1.Panel2.Height-35;
         }
 

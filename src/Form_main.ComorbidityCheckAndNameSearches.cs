@@ -696,7 +696,7 @@ namespace ZalviVel
                 PAC_SC1.Panel2Collapsed = false;
                 // This name contains a Cyrillic letter С and must stay spelled exactly as it is
                 // declared.
-                PAС_SC_Panel_Comp.Visible = true;
+                PAC_SC_Panel_Comp.Visible = true;
                 PAC_SC2.Panel2Collapsed = true;
                 PAC_SC2.Panel1Collapsed = false;
                 PAC_lab_count_comp.Text = "Найдено производителей: " + list.Count.ToString();
@@ -726,8 +726,8 @@ namespace ZalviVel
 
         private void PAC_SC_Panel_Comp_Resize(object sender, System.EventArgs e)
         {
-            PAC_dGV_Comp.Width = PAС_SC_Panel_Comp.Width - 10;
-            if (PAС_SC_Panel_Comp.Height > 0) PAC_dGV_Comp.Height = PAС_SC_Panel_Comp.Height - 35;
+            PAC_dGV_Comp.Width = PAC_SC_Panel_Comp.Width - 10;
+            if (PAC_SC_Panel_Comp.Height > 0) PAC_dGV_Comp.Height = PAC_SC_Panel_Comp.Height - 35;
             else PAC_dGV_Comp.Height = 150;
         }
 

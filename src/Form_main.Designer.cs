@@ -328,7 +328,7 @@ namespace ZalviVel
             this.PAC_tB_name = new System.Windows.Forms.TextBox();
             this.panel23 = new System.Windows.Forms.Panel();
             this.PAC_SC2 = new System.Windows.Forms.SplitContainer();
-            this.PAС_SC_Panel_Comp = new System.Windows.Forms.Panel();
+            this.PAC_SC_Panel_Comp = new System.Windows.Forms.Panel();
             this.PAC_dGV_Comp = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn46 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn47 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -680,7 +680,7 @@ namespace ZalviVel
             this.PAC_SC2.Panel1.SuspendLayout();
             this.PAC_SC2.Panel2.SuspendLayout();
             this.PAC_SC2.SuspendLayout();
-            this.PAС_SC_Panel_Comp.SuspendLayout();
+            this.PAC_SC_Panel_Comp.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PAC_dGV_Comp)).BeginInit();
             this.PAC_SC_panel_drug.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PAC_dGV_drug)).BeginInit();
@@ -1268,7 +1268,7 @@ namespace ZalviVel
         internal System.Windows.Forms.TextBox PAC_tB_name;
         internal System.Windows.Forms.Panel panel23;
         internal System.Windows.Forms.SplitContainer PAC_SC2;
-        internal System.Windows.Forms.Panel PAС_SC_Panel_Comp;
+        internal System.Windows.Forms.Panel PAC_SC_Panel_Comp;
         internal System.Windows.Forms.DataGridView PAC_dGV_Comp;
         internal System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn46;
         internal System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn47;

@@ -206,7 +206,7 @@ namespace ZalviVel {
   // 
   // PAC_SC2.Panel1
   // 
-  PAC_SC2.Panel1.Controls.Add(PAС_SC_Panel_Comp);
+  PAC_SC2.Panel1.Controls.Add(PAC_SC_Panel_Comp);
   // 
   // PAC_SC2.Panel2
   // 
@@ -216,18 +216,18 @@ namespace ZalviVel {
   PAC_SC2.SplitterDistance = 25;
   PAC_SC2.TabIndex = 0;
   // 
-  // PAС_SC_Panel_Comp
+  // PAC_SC_Panel_Comp
   // 
-  PAС_SC_Panel_Comp.BackgroundImage = Properties.Resources.fon;
-  PAС_SC_Panel_Comp.Controls.Add(PAC_dGV_Comp);
-  PAС_SC_Panel_Comp.Controls.Add(PAC_lab_count_comp);
-  PAС_SC_Panel_Comp.Dock = DockStyle.Fill;
-  PAС_SC_Panel_Comp.Location = new Point(0, 0);
-  PAС_SC_Panel_Comp.Name = "PAС_SC_Panel_Comp";
-  PAС_SC_Panel_Comp.Size = new Size(27, 25);
-  PAС_SC_Panel_Comp.TabIndex = 33;
-  PAС_SC_Panel_Comp.Visible = false;
-  PAС_SC_Panel_Comp.Resize += PAC_SC_Panel_Comp_Resize;
+  PAC_SC_Panel_Comp.BackgroundImage = Properties.Resources.fon;
+  PAC_SC_Panel_Comp.Controls.Add(PAC_dGV_Comp);
+  PAC_SC_Panel_Comp.Controls.Add(PAC_lab_count_comp);
+  PAC_SC_Panel_Comp.Dock = DockStyle.Fill;
+  PAC_SC_Panel_Comp.Location = new Point(0, 0);
+  PAC_SC_Panel_Comp.Name = "PAC_SC_Panel_Comp";
+  PAC_SC_Panel_Comp.Size = new Size(27, 25);
+  PAC_SC_Panel_Comp.TabIndex = 33;
+  PAC_SC_Panel_Comp.Visible = false;
+  PAC_SC_Panel_Comp.Resize += PAC_SC_Panel_Comp_Resize;
   // 
   // PAC_dGV_Comp
   // 

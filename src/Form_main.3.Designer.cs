@@ -30,7 +30,6 @@ namespace ZalviVel
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle74 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle75 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle76 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewColumn[] dataGridViewColumnArray1;
             this.panel_AVrus_but_find.Location = new System.Drawing.Point(173, 16);
             this.panel_AVrus_but_find.Name = "panel_AVrus_but_find";
             this.panel_AVrus_but_find.Size = new System.Drawing.Size(24, 23);
@@ -72,9 +71,7 @@ namespace ZalviVel
             dataGridViewCellStyle52.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.panel_AVrus_dGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle52;
             this.panel_AVrus_dGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            System.Windows.Forms.DataGridViewColumnCollection panel_AVrus_dGV_Columns = this.panel_AVrus_dGV.Columns;
-            dataGridViewColumnArray1 = new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn19, this.dataGridViewTextBoxColumn87, this.dataGridViewTextBoxColumn88 };
-            panel_AVrus_dGV_Columns.AddRange(dataGridViewColumnArray1);
+            this.panel_AVrus_dGV.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn19, this.dataGridViewTextBoxColumn87, this.dataGridViewTextBoxColumn88 });
             dataGridViewCellStyle53.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopLeft;
             dataGridViewCellStyle53.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle53.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -262,9 +259,7 @@ namespace ZalviVel
             dataGridViewCellStyle57.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.panel_Subs_DGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle57;
             this.panel_Subs_DGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            System.Windows.Forms.DataGridViewColumnCollection panel_Subs_DGV_Columns = this.panel_Subs_DGV.Columns;
-            dataGridViewColumnArray1 = new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn89, this.dataGridViewTextBoxColumn90, this.dataGridViewTextBoxColumn91, this.dataGridViewTextBoxColumn92, this.dataGridViewTextBoxColumn93 };
-            panel_Subs_DGV_Columns.AddRange(dataGridViewColumnArray1);
+            this.panel_Subs_DGV.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn89, this.dataGridViewTextBoxColumn90, this.dataGridViewTextBoxColumn91, this.dataGridViewTextBoxColumn92, this.dataGridViewTextBoxColumn93 });
             dataGridViewCellStyle58.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopLeft;
             dataGridViewCellStyle58.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle58.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -464,9 +459,7 @@ namespace ZalviVel
             dataGridViewCellStyle62.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.panel_Alrg_DGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle62;
             this.panel_Alrg_DGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            System.Windows.Forms.DataGridViewColumnCollection panel_Alrg_dGV_Columns = this.panel_Alrg_DGV.Columns;
-            dataGridViewColumnArray1 = new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn94, this.dataGridViewTextBoxColumn95, this.dataGridViewTextBoxColumn96, this.dataGridViewTextBoxColumn97, this.dataGridViewTextBoxColumn98 };
-            panel_Alrg_dGV_Columns.AddRange(dataGridViewColumnArray1);
+            this.panel_Alrg_DGV.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn94, this.dataGridViewTextBoxColumn95, this.dataGridViewTextBoxColumn96, this.dataGridViewTextBoxColumn97, this.dataGridViewTextBoxColumn98 });
             dataGridViewCellStyle63.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopLeft;
             dataGridViewCellStyle63.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle63.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -666,9 +659,7 @@ namespace ZalviVel
             dataGridViewCellStyle67.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.panel_Diag_DGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle67;
             this.panel_Diag_DGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            System.Windows.Forms.DataGridViewColumnCollection panel_Diag_DGV_Columns = this.panel_Diag_DGV.Columns;
-            dataGridViewColumnArray1 = new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn99, this.dataGridViewTextBoxColumn100, this.dataGridViewTextBoxColumn101, this.dataGridViewTextBoxColumn102, this.dataGridViewTextBoxColumn103 };
-            panel_Diag_DGV_Columns.AddRange(dataGridViewColumnArray1);
+            this.panel_Diag_DGV.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn99, this.dataGridViewTextBoxColumn100, this.dataGridViewTextBoxColumn101, this.dataGridViewTextBoxColumn102, this.dataGridViewTextBoxColumn103 });
             dataGridViewCellStyle68.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopLeft;
             dataGridViewCellStyle68.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle68.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -868,9 +859,7 @@ namespace ZalviVel
             dataGridViewCellStyle72.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.panel_Sred_DGV.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle72;
             this.panel_Sred_DGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            System.Windows.Forms.DataGridViewColumnCollection panel_Sred_DGV_Columns = this.panel_Sred_DGV.Columns;
-            dataGridViewColumnArray1 = new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn104, this.dataGridViewTextBoxColumn105, this.dataGridViewTextBoxColumn106, this.dataGridViewTextBoxColumn107, this.dataGridViewTextBoxColumn108 };
-            panel_Sred_DGV_Columns.AddRange(dataGridViewColumnArray1);
+            this.panel_Sred_DGV.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dataGridViewTextBoxColumn104, this.dataGridViewTextBoxColumn105, this.dataGridViewTextBoxColumn106, this.dataGridViewTextBoxColumn107, this.dataGridViewTextBoxColumn108 });
             dataGridViewCellStyle73.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopLeft;
             dataGridViewCellStyle73.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle73.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));

@@ -13,7 +13,7 @@ namespace ZalviVel
   /// Builds the allergy, prescription, interaction and duplication views; panels 17 to 20 start
   /// hidden.
   /// </summary>
-  private void InitializeComponentPart3()
+  private void InitializeAnamnesisPrescriptionAndCheckPanels()
   {
     System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_main));
     System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -13,7 +13,7 @@ namespace ZalviVel {
     /// <summary>
     /// Lays out the manufacturer, drug-name, ATC and ICD-10 search panels, all initially hidden.
     /// </summary>
-    void InitializeComponentPart5() {
+    void InitializeManufacturerNewDrugAndAtcPanels() {
   ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_main));
   DataGridViewCellStyle dataGridViewCellStyle15 = new DataGridViewCellStyle();
   DataGridViewCellStyle dataGridViewCellStyle16 = new DataGridViewCellStyle();

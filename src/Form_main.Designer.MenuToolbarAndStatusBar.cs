@@ -6,7 +6,7 @@ namespace ZalviVel
         /// Configures the rest of the menu, the timer, the toolbar, the status bar, the start page and
         /// panel16 (allergy anamnesis), which starts hidden.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeMenuToolbarAndStatusBar()
         {
             this.диагностикумыToolStripMenuItem.Click += new System.EventHandler(this.диагностикумыToolStripMenuItem_Click);
             // 

@@ -8,7 +8,7 @@ namespace ZalviVel
         /// Метод поддержки конструктора - не изменяйте
         /// содержимое этого метода с помощью редактора кода.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeNosologyPharmacologyAndInnPanels()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_main));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -2,7 +2,7 @@ namespace ZalviVel
 {
     partial class Form_main
     {
-        private void InitializeComponentPart7()
+        private void InitializeSubstanceAndProductTypePanels()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_main));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle52 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -3,7 +3,7 @@ namespace ZalviVel {
         /// <summary>
         /// Builds the supplement and device panels, then resumes every panel's layout last.
         /// </summary>
-        private void InitializeComponentPart8() {
+        private void InitializeSupplementAndDevicePanels() {
                 System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_main));
                 System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle50 = new System.Windows.Forms.DataGridViewCellStyle();
                 System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle51 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -935,13 +935,13 @@ namespace ZalviVel
             this.диагностикумыToolStripMenuItem.Name = "диагностикумыToolStripMenuItem";
             this.диагностикумыToolStripMenuItem.Size = new System.Drawing.Size(184, 22);
             this.диагностикумыToolStripMenuItem.Text = "Диагностикумы";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
+            this.InitializeMenuToolbarAndStatusBar();
+            this.InitializeAnamnesisPrescriptionAndCheckPanels();
+            this.InitializeComorbidityDrugIndexAndSubstancePanels();
+            this.InitializeManufacturerNewDrugAndAtcPanels();
+            this.InitializeNosologyPharmacologyAndInnPanels();
+            this.InitializeSubstanceAndProductTypePanels();
+            this.InitializeSupplementAndDevicePanels();
         }
 
         private System.ComponentModel.IContainer components = null;

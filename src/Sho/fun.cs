@@ -2296,13 +2296,12 @@ namespace ZalviVel.Sho
         //
         public static string Comp_Get_CName_byPrId(string constring, int PrId)
         {
-            string r1, r2, r3, ret_one_1;
+            string r1, r2, r3;
             using SqlConnection link = new SqlConnection(constring);
             string sqllink = fun.sq11 + PrId.ToString() + fun.sq11c;
             SqlCommand cmd = new SqlCommand(sqllink, link);
             link.Open();
             SqlDataReader dr = cmd.ExecuteReader();
-            ret_one_1 = "";
             String str = "";
 
             // Each company becomes "note name (country)" plus three spaces, in Ranking order. With

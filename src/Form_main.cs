@@ -219,7 +219,7 @@ namespace ZalviVel
             }
         }
         //----------------------------------------------------------------------------------------------------------------
-        public List<Product.IdRDNZP> Get_PIdRDNZp_forPLD()
+        public List<Product.IdRDNZP> Get_PIdRDNZP_forPLD()
         {
             int countstr;
             string ssql;

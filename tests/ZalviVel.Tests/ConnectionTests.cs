@@ -44,7 +44,7 @@ namespace ZalviVel.Tests
                 { "Mol_Get_MIdRE_byName", f => f.Mol_Get_MIdRE_byName("Ibu", true, 1) },
                 { "Mol_Get_DIdRE_byName", f => f.Mol_Get_DIdRE_byName("Ibu", true) },
                 { "Mol_Get_DIdRE_byRusName", f => f.Mol_Get_DIdRE_byRusName("Яяя", true) },
-                { "Get_PIdRDNZp_forPLD", f => f.Get_PIdRDNZp_forPLD() },
+                { "Get_PIdRDNZP_forPLD", f => f.Get_PIdRDNZP_forPLD() },
                 { "Mol_Get_PIdRDNZC_byMolID", f => f.Mol_Get_PIdRDNZC_byMolID(2) },
                 { "Mol_Get_CountArt1_byMolId", f => f.Mol_Get_CountArt1_byMolId(2) },
                 { "Comp_Get_CIdN_byName4", f => f.Comp_Get_CIdN_byName("Аль", true, 1, 0) },
